@@ -57,7 +57,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors {
 		/// CloseDescriptor$CloseResult.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/CloseDescriptor$CloseResult", DoNotGenerateAcw=true)]
-		public class CloseResult : global::Com.Telerik.Testingextension.Automation.Descriptor.Result {
+		public class CloseResult : global::Com.Telerik.Testingextension.Result {
 
 			internal static new IntPtr class_ref {
 				get {

@@ -9,7 +9,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 	/// generated, so the Java class must already exist at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/ElementVisibleDescriptor", DoNotGenerateAcw=true)]
-	public class ElementVisibleDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class ElementVisibleDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 		static Delegate cb_performOperation_Lcom_telerik_testing_api_query_Query_Lcom_telerik_testingextension_automation_Descriptor_Callback_;
 #pragma warning disable 0169
 		/// <summary>

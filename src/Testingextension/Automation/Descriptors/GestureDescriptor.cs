@@ -9,7 +9,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 	/// display they were recorded on.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/GestureDescriptor", DoNotGenerateAcw=true)]
-	public class GestureDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class GestureDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 		/// <summary>
 		/// Cached JNI delegates, one per overridable Java method. Each one is created lazily by its
 		/// handler getter.

@@ -6,7 +6,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telerik.testingextension.automation.descriptors']/class[@name='NewAutomateWebDescriptor']"
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/NewAutomateWebDescriptor", DoNotGenerateAcw=true)]
-	public class NewAutomateWebDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class NewAutomateWebDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		/// <summary>
 		/// One peer-member table per Java class; every field, method and constructor lookup below

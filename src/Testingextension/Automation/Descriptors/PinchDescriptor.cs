@@ -6,7 +6,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telerik.testingextension.automation.descriptors']/class[@name='PinchDescriptor']"
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/PinchDescriptor", DoNotGenerateAcw=true)]
-	public class PinchDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class PinchDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		/// <summary>
 		/// Peer table for the pinch class; the nested enum keeps its own separate table.

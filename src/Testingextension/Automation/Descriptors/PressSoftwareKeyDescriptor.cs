@@ -6,7 +6,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telerik.testingextension.automation.descriptors']/class[@name='PressSoftwareKeyDescriptor']"
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/PressSoftwareKeyDescriptor", DoNotGenerateAcw=true)]
-	public class PressSoftwareKeyDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class PressSoftwareKeyDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		/// <summary>
 		/// Peer table for the software key class; the path must match its Register attribute.

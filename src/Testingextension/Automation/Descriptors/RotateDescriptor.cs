@@ -6,7 +6,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telerik.testingextension.automation.descriptors']/class[@name='RotateDescriptor']"
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/RotateDescriptor", DoNotGenerateAcw=true)]
-	public class RotateDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class RotateDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		/// <summary>
 		/// Peer table for the rotate class, used for every lookup below.

@@ -12,7 +12,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors {
 	/// build from emitting a Java callable wrapper, so the Java class must already exist.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/SwipeDescriptor", DoNotGenerateAcw=true)]
-	public class SwipeDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class SwipeDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		internal new static IntPtr class_ref {
 			get {

@@ -11,7 +11,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors {
 	/// Wraps the Java TapDescriptor; the nested TapType enum chooses where or how a tap lands.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/TapDescriptor", DoNotGenerateAcw=true)]
-	public class TapDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class TapDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		internal new static IntPtr class_ref {
 			get {

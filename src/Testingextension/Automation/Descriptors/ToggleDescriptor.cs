@@ -12,7 +12,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors {
 	/// for the target state.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/ToggleDescriptor", DoNotGenerateAcw=true)]
-	public class ToggleDescriptor : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class ToggleDescriptor : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		internal new static IntPtr class_ref {
 			get {

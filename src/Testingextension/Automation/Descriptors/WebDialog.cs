@@ -12,7 +12,7 @@ namespace Com.Telerik.Testingextension.Automation.Descriptors {
 	/// of the other query descriptors.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telerik/testingextension/automation/descriptors/WebDialog", DoNotGenerateAcw=true)]
-	public class WebDialog : global::Com.Telerik.Testingextension.Automation.Descriptors.QueryDescriptor {
+	public class WebDialog : global::Com.Telerik.Testingextension.Automation.QueryDescriptor {
 
 		internal new static IntPtr class_ref {
 			get {

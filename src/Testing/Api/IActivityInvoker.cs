@@ -1,0 +1,84 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+
+namespace Com.Telerik.Testing.Api {
+	[global::Android.Runtime.Register ("com/telerik/testing/api/Activity", DoNotGenerateAcw=true)]
+	internal class IActivityInvoker : global::Java.Lang.Object, IActivity {
+		IntPtr class_ref;
+
+		internal new  static readonly JniPeerMembers _members = new JniPeerMembers ("com/telerik/testing/api/Activity", typeof (IActivityInvoker));
+		static IntPtr java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static IActivity GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<Com.Telerik.Testing.Api.IActivity> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				                                               JNIEnv.GetClassNameFromInstance (handle), "com.telerik.testing.api.Activity"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IActivityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Telerik.Testing.Api.IActivity __this = global::Java.Lang.Object.GetObject<Com.Telerik.Testing.Api.IActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.TitleFormatted);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getTitle;
+		public unsafe global::Java.Lang.ICharSequence TitleFormatted {
+			get {
+				if (id_getTitle == IntPtr.Zero)
+					id_getTitle = JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/CharSequence;");
+				return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod  (Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for Mono.Android's Android.Graphics bindings: managed peers of the in-process Java VM's objects (Jvm.Vm).
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+
+	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
+	public class PointF : global::Java.Lang.Object {
+		public PointF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
+	public class RectF : global::Java.Lang.Object {
+		public RectF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}

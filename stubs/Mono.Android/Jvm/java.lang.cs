@@ -1,0 +1,133 @@
+// Stand-in: the JDK's java.lang classes that the bound library passes, as the in-process Java VM runs them.
+using System;
+using System.Linq;
+using System.Reflection;
+using Jvm;
+
+namespace java.lang {
+
+	public class Object {
+		public Object () {}
+		public override string ToString () => Vm.ClassOf (this).getName () + "@" + GetHashCode ().ToString ("x");
+	}
+
+	/// <summary>A Java class as the VM knows it: its JNI name, the C# type that runs it, its super class and interfaces.</summary>
+	public sealed class Class : Object {
+		public readonly string name;
+		public readonly Type type;
+		public readonly Class super;
+		public readonly Class [] interfaces;
+		/// <summary>The managed type whose Java callable wrapper this class is, if any.</summary>
+		public Type managed;
+
+		public Class (string name, Type type, Class super, Class [] interfaces)
+		{
+			this.name = name;
+			this.type = type;
+			this.super = super;
+			this.interfaces = interfaces;
+		}
+
+		public static Class forName (string className) => Vm.FindClass (className.Replace ('.', '/'));
+		public string getName () => name.Replace ('/', '.');
+		public string getSimpleName () => name.Substring (name.LastIndexOfAny (new [] { '/', '$' }) + 1);
+		public Class getSuperclass () => super;
+		public bool isInterface () => type.IsInterface;
+		public bool isAssignableFrom (Class other) => Vm.IsAssignable (other, this);
+		public bool isInstance (object o) => o != null && Vm.IsAssignable (Vm.ClassOf (o), this);
+		public object newInstance () => Vm.New (this, "()V");
+		public override string ToString () => (type.IsInterface ? "interface " : "class ") + getName ();
+	}
+
+	/// <summary>Java strings are C# strings; this class holds String's static members.</summary>
+	public sealed class String : Object {
+		public static string valueOf (object o) => o?.ToString () ?? "null";
+	}
+
+	public sealed class Integer : Object {
+		readonly int value;
+		public Integer (int value) { this.value = value; }
+		public static Integer valueOf (int i) => new Integer (i);
+		public int intValue () => value;
+		public override bool Equals (object o) => o is Integer i && i.value == value;
+		public override int GetHashCode () => value;
+		public override string ToString () => value.ToString ();
+	}
+
+	public interface Runnable {
+		void run ();
+	}
+
+	public abstract class Enum : Object {
+		readonly string enumName;
+		readonly int enumOrdinal;
+		protected Enum (string name, int ordinal) { enumName = name; enumOrdinal = ordinal; }
+		public string name () => enumName;
+		public int ordinal () => enumOrdinal;
+		public override string ToString () => enumName;
+
+		/// <summary>The enum's constants, in order: its public static fields of its own type.</summary>
+		public static T [] constants<T> () where T : Enum =>
+			typeof (T).GetFields (BindingFlags.Public | BindingFlags.Static).Where (f => f.FieldType == typeof (T)).Select (f => (T) f.GetValue (null)).OrderBy (e => e.enumOrdinal).ToArray ();
+
+		public static T constant<T> (string name) where T : Enum =>
+			constants<T> ().FirstOrDefault (e => e.enumName == name) ?? throw new IllegalArgumentException ("No enum constant " + Vm.ClassForType (typeof (T)).getName () + "." + name);
+	}
+
+	public class Throwable : System.Exception {
+		public Throwable () {}
+		public Throwable (string message) : base (message) {}
+		public Throwable (string message, Throwable cause) : base (message, cause) {}
+		public string getMessage () => Message;
+		public Throwable getCause () => InnerException as Throwable;
+		public override string ToString () => Vm.ClassOf (this).getName () + (Message == null ? "" : ": " + Message);
+	}
+
+	public class Exception : Throwable {
+		public Exception () {}
+		public Exception (string message) : base (message) {}
+		public Exception (string message, Throwable cause) : base (message, cause) {}
+	}
+
+	public class RuntimeException : Exception {
+		public RuntimeException () {}
+		public RuntimeException (string message) : base (message) {}
+		public RuntimeException (string message, Throwable cause) : base (message, cause) {}
+	}
+
+	public class IllegalArgumentException : RuntimeException {
+		public IllegalArgumentException (string message) : base (message) {}
+	}
+
+	public class IllegalStateException : RuntimeException {
+		public IllegalStateException (string message) : base (message) {}
+	}
+
+	public class NullPointerException : RuntimeException {
+		public NullPointerException (string message) : base (message) {}
+	}
+
+	public class InstantiationException : Exception {
+		public InstantiationException (string message) : base (message) {}
+	}
+
+	public class Error : Throwable {
+		public Error (string message) : base (message) {}
+	}
+
+	public class NoClassDefFoundError : Error {
+		public NoClassDefFoundError (string message) : base (message) {}
+	}
+
+	public class NoSuchMethodError : Error {
+		public NoSuchMethodError (string message) : base (message) {}
+	}
+
+	public class NoSuchFieldError : Error {
+		public NoSuchFieldError (string message) : base (message) {}
+	}
+
+	public class AbstractMethodError : Error {
+		public AbstractMethodError (string message) : base (message) {}
+	}
+}
