@@ -1,5 +1,7 @@
 using System;
 using Android.App;
+using Android.Runtime;
+using Com.Telerik.Testing;
 using Com.Telerik.Testing.Executionagent.Provider;
 
 // Plays the app (and, where a job needs it, the host) on the stand-in device, drives each job once
@@ -9,6 +11,41 @@ static class Program {
 	static void Main ()
 	{
 		CacheFiles ();
+		var provider = StartHost (new android.app.Activity ("Main"));
+		Provider (provider);
+	}
+
+	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
+	static IDependencyProvider StartHost (android.app.Activity screen)
+	{
+		android.app.Application.current.currentActivity = screen;
+		var arguments = new Android.OS.Bundle ();
+		arguments.PutString ("run", "example");
+		Application.Context.StartInstrumentation (new Android.Content.ComponentName ("com.example.app", "com.telerik.testingextension.MobileTestingInstrumentation"), null, arguments);
+		var host = (com.telerik.testingextension.MobileTestingInstrumentation) android.app.Application.current.instrumentation;
+		return Java.Lang.Object.GetObject<IDependencyProvider> (Jvm.Vm.NewRef (host.provider), JniHandleOwnership.TransferLocalRef);
+	}
+
+	class Greeter : Java.Lang.Object {
+		static int made;
+		public readonly int Number = ++made;
+		public override string ToString () => "greeter #" + Number;
+	}
+
+	class GreeterCallback : Java.Lang.Object, IDependencyProviderCallback {
+		public Java.Lang.Object Get () => new Greeter ();
+	}
+
+	static void Provider (IDependencyProvider provider)
+	{
+		var greeter = Java.Lang.Class.FromType (typeof (Greeter));
+		provider.AddMapping (greeter, greeter);
+		Console.WriteLine ("provider get:          " + provider.Get (greeter) + ", then " + provider.Get (greeter));
+		var service = Java.Lang.Class.ForName ("java.lang.Runnable");
+		provider.AddSingletonMapping (service, new GreeterCallback ());
+		var first = provider.GetSingleton (service);
+		var second = provider.GetSingleton (service);
+		Console.WriteLine ("provider getSingleton: " + first + ", then " + second + (ReferenceEquals (first, second) ? " (the same object)" : " (two objects)"));
 	}
 
 	static void CacheFiles ()

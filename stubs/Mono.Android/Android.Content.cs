@@ -9,6 +9,15 @@ namespace Android.Content {
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public virtual ContentResolver ContentResolver => Jni.Invoke<ContentResolver> (this, "getContentResolver", "()Landroid/content/ContentResolver;");
+
+		public virtual bool StartInstrumentation (ComponentName className, string profileFile, global::Android.OS.Bundle arguments) =>
+			(bool) Jni.Invoke<object> (this, "startInstrumentation", "(Landroid/content/ComponentName;Ljava/lang/String;Landroid/os/Bundle;)Z", className, profileFile, arguments);
+	}
+
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public sealed class ComponentName : global::Java.Lang.Object {
+		public ComponentName (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public ComponentName (string pkg, string cls) : base (Jvm.Vm.NewRef (new android.content.ComponentName (pkg, cls)), JniHandleOwnership.TransferLocalRef) {}
 	}
 
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]

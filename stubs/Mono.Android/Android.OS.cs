@@ -7,6 +7,9 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : global::Java.Lang.Object {
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Bundle () : base (Jvm.Vm.NewRef (new android.os.Bundle ()), JniHandleOwnership.TransferLocalRef) {}
+		public void PutString (string key, string value) => Jni.Invoke<object> (this, "putString", "(Ljava/lang/String;Ljava/lang/String;)V", key, value);
+		public string GetString (string key) => Jni.Invoke<string> (this, "getString", "(Ljava/lang/String;)Ljava/lang/String;", key);
 	}
 
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]

@@ -321,7 +321,7 @@ namespace Android.Runtime {
 
 		public static object ToManaged (object value, Type type)
 		{
-			if (value == null || type.IsPrimitive || type == typeof (string))
+			if (value == null || type.IsPrimitive || type == typeof (string) || value.GetType ().IsPrimitive)
 				return value;
 			if (value is string s && !typeof (IJavaObject).IsAssignableFrom (type))
 				return s;

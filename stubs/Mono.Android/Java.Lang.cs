@@ -18,8 +18,9 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				return;
-			var o = JniType.JniCall (() => Vm.New (Vm.ClassForManaged (GetType ()), "()V"));
+			var o = JniType.JniCall (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
 			Bind (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
+			JniType.JniCall (() => { Vm.Construct (o, "()V", new object [0]); return 0; });
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -127,8 +128,9 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				return;
-			var o = JniType.JniCall (() => Vm.New (Vm.ClassForManaged (GetType ()), "(Ljava/lang/String;)V", message));
+			var o = JniType.JniCall (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
 			SetHandle (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
+			JniType.JniCall (() => { Vm.Construct (o, "(Ljava/lang/String;)V", new object [] { message }); return 0; });
 		}
 
 		public IntPtr Handle => handle;

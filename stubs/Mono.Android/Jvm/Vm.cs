@@ -609,7 +609,7 @@ namespace Jvm {
 				il.Emit (OpCodes.Ret);
 			}
 			var wanted = new HashSet<(string, string)> (Vm.ManagedOverrides (managed));
-			foreach (var m in AllMethods (baseType).Where (m => m.IsVirtual && !m.IsFinal && wanted.Contains ((m.Name, Vm.SigOf (m)))))
+			foreach (var m in AllMethods (baseType, wanted.Select (w => w.Item1).ToHashSet ()).Where (m => m.IsVirtual && !m.IsFinal && wanted.Contains ((m.Name, Vm.SigOf (m)))))
 				Override (tb, m, m.Attributes & MethodAttributes.MemberAccessMask);
 			foreach (var i in ifaces)
 				foreach (var t in new [] { i.type }.Concat (i.type.GetInterfaces ()))
@@ -618,12 +618,12 @@ namespace Jvm {
 			return tb.CreateType ();
 		}
 
-		static IEnumerable<MethodInfo> AllMethods (Type t)
+		static IEnumerable<MethodInfo> AllMethods (Type t, HashSet<string> names)
 		{
 			var seen = new HashSet<(string, string)> ();
-			for (; t != null; t = t.BaseType)
+			for (; t != null && t != typeof (object) && t != typeof (System.Exception); t = t.BaseType)
 				foreach (var m in t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
-					if (seen.Add ((m.Name, Vm.SigOf (m))))
+					if (names.Contains (m.Name) && seen.Add ((m.Name, Vm.SigOf (m))))
 						yield return m;
 		}
 

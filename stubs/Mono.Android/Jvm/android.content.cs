@@ -6,6 +6,23 @@ namespace android.content {
 
 	public abstract class Context : java.lang.Object {
 		public abstract ContentResolver getContentResolver ();
+
+		/// <summary>Creates the named instrumentation and runs its start, as the device does for an instrumented app.</summary>
+		public bool startInstrumentation (ComponentName className, string profileFile, android.os.Bundle arguments)
+		{
+			var instrumentation = (android.app.Instrumentation) java.lang.Class.forName (className.getClassName ()).newInstance ();
+			android.app.Application.current.instrumentation = instrumentation;
+			instrumentation.onCreate (arguments);
+			instrumentation.start ();
+			return true;
+		}
+	}
+
+	public sealed class ComponentName : java.lang.Object {
+		readonly string package, cls;
+		public ComponentName (string pkg, string cls) { package = pkg; this.cls = cls; }
+		public string getPackageName () => package;
+		public string getClassName () => cls;
 	}
 
 	/// <summary>The device's content providers: what is written under each content URI, kept in memory.</summary>
