@@ -19,13 +19,46 @@ namespace android.app {
 
 	public class Activity : Context {
 		string title;
-		public Activity () {}
-		public Activity (string title) { this.title = title; }
+		readonly android.widget.FrameLayout decor;
+		public Activity () : this (null) {}
+		public Activity (string title)
+		{
+			this.title = title;
+			decor = new android.widget.FrameLayout (this);
+			decor.layout (0, 0, 1080, 1920);
+		}
+
+		/// <summary>Shows the view as the activity's content, filling the screen.</summary>
+		public void setContentView (android.view.View view)
+		{
+			while (decor.getChildCount () > 0)
+				decor.removeView (decor.getChildAt (0));
+			decor.addView (view);
+			if (view.getWidth () == 0 && view.getHeight () == 0)
+				view.layout (0, 0, decor.getWidth (), decor.getHeight ());
+		}
+
+		public android.view.Window getWindow () => new android.view.Window (decor);
+
+		public android.view.View findViewById (int id) => Find (decor, id);
+
+		static android.view.View Find (android.view.View view, int id)
+		{
+			if (view.getId () == id)
+				return view;
+			if (view is android.view.ViewGroup group)
+				for (int i = 0; i < group.getChildCount (); i++)
+					if (Find (group.getChildAt (i), id) is android.view.View found)
+						return found;
+			return null;
+		}
 
 		public override ContentResolver getContentResolver () => Application.current.getContentResolver ();
 
 		[Jvm.Jni ("()Ljava/lang/CharSequence;")]
 		public string getTitle () => title;
+		[Jvm.Jni ("(Ljava/lang/CharSequence;)V")]
+		public void setTitle (string title) => this.title = title;
 		public Application getApplication () => Application.current;
 	}
 
