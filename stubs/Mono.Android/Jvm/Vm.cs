@@ -242,7 +242,7 @@ namespace Jvm {
 			}
 			if (wanted.IsInterface || wanted.IsAbstract) {
 				var reg = RegisterOf (wanted);
-				var name = !string.IsNullOrEmpty (reg?.Connector) ? reg.Connector : wanted.FullName + "Invoker";
+				var name = !string.IsNullOrEmpty (reg?.Connector) ? reg.Connector.Replace ('/', '+') : wanted.FullName + "Invoker";
 				return wanted.Assembly.GetType (name) ?? Type.GetType (name, true);
 			}
 			return wanted;
@@ -475,7 +475,7 @@ namespace Jvm {
 				if (reg == null || reg.Name != name || reg.Signature != sig || string.IsNullOrEmpty (reg.Connector))
 					continue;
 				var parts = reg.Connector.Split (new [] { ':' }, 2);
-				var owner = parts.Length > 1 ? Type.GetType (parts [1], true) : m.DeclaringType;
+				var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : m.DeclaringType;
 				var get = owner.GetMethod (parts [0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null)
 					?? throw new InvalidOperationException ($"JNI: connector {reg.Connector} not found");
 				var d = (Delegate) get.Invoke (null, null);
