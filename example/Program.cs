@@ -2,6 +2,9 @@ using System;
 using Android.App;
 using Android.Runtime;
 using Com.Telerik.Testing;
+using Com.Telerik.Testing.Api;
+using Com.Telerik.Testing.Api.Query;
+using Com.Telerik.Testing.Api.Query.Clauses;
 using Com.Telerik.Testing.Executionagent.Provider;
 
 // Plays the app (and, where a job needs it, the host) on the stand-in device, drives each job once
@@ -11,8 +14,10 @@ static class Program {
 	static void Main ()
 	{
 		CacheFiles ();
-		var provider = StartHost (new android.app.Activity ("Main"));
+		var screen = new android.app.Activity ("Main");
+		var provider = StartHost (screen);
 		Provider (provider);
+		Queries (screen, provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -46,6 +51,41 @@ static class Program {
 		var first = provider.GetSingleton (service);
 		var second = provider.GetSingleton (service);
 		Console.WriteLine ("provider getSingleton: " + first + ", then " + second + (ReferenceEquals (first, second) ? " (the same object)" : " (two objects)"));
+	}
+
+	/// <summary>The app shows form { title, ok (Button), cancel (Button), footer { status } }; queries find its views.</summary>
+	static void Queries (android.app.Activity screen, IDependencyProvider provider)
+	{
+		android.view.View Named (android.view.View view, string id, string text = null)
+		{
+			view.setId (android.content.res.Resources.getSystem ().id (id));
+			if (text != null)
+				((android.widget.TextView) view).setText (text);
+			return view;
+		}
+		var form = (android.widget.LinearLayout) Named (new android.widget.LinearLayout (screen), "form");
+		var footer = (android.widget.LinearLayout) Named (new android.widget.LinearLayout (screen), "footer");
+		form.addView (Named (new android.widget.TextView (screen), "title", "Welcome"));
+		form.addView (Named (new android.widget.Button (screen), "ok", "OK"));
+		form.addView (Named (new android.widget.Button (screen), "cancel", "Cancel"));
+		form.addView (footer);
+		footer.addView (Named (new android.widget.TextView (screen), "status", "Ready"));
+		screen.setContentView (form);
+
+		var byId = new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName ("status"));
+		Console.WriteLine ("query by id name:        " + ViewOps.GetIdName (byId.EvaluateQuery ()));
+		var link = new QueryLink (provider);
+		link.AppendClause (ClassClause.CreateWithType (Java.Lang.Class.ForName ("android.widget.Button")));
+		link.SetIndex (new Java.Lang.Integer (1));
+		Console.WriteLine ("query by class, index 1: " + ViewOps.GetIdName (new Query (provider, new [] { link }).EvaluateQuery ()));
+		var byText = new Query (provider).AppendQueryLinkWithClause (PropertyIsEqualToClause.CreateWithPropertyAndValue (provider, "text", "Welcome"));
+		Console.WriteLine ("query by text Welcome:   " + ViewOps.GetIdName (byText.EvaluateQuery ()));
+		var missing = new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName ("missing"));
+		try {
+			missing.EvaluateQuery ();
+		} catch (ControlNotFoundException e) {
+			Console.WriteLine ("query by id missing:     " + e.GetType ().Name + ": " + e.Message + " (its query has " + e.Query.QueryLinks.Count + " link)");
+		}
 	}
 
 	static void CacheFiles ()
