@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.Runtime;
 using Com.Telerik.Testing;
+using Com.Telerik.Testing.Api;
 using Com.Telerik.Testing.Executionagent.Provider;
 
 // Plays the app (and, where a job needs it, the host) on the stand-in device, drives each job once
@@ -11,8 +12,9 @@ static class Program {
 	static void Main ()
 	{
 		CacheFiles ();
-		var provider = StartHost (new android.app.Activity ("Main"));
+		var provider = StartHost (Screen ("Main", "greeting"));
 		Provider (provider);
+		Activities (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -24,6 +26,30 @@ static class Program {
 		Application.Context.StartInstrumentation (new Android.Content.ComponentName ("com.example.app", "com.telerik.testingextension.MobileTestingInstrumentation"), null, arguments);
 		var host = (com.telerik.testingextension.MobileTestingInstrumentation) android.app.Application.current.instrumentation;
 		return Java.Lang.Object.GetObject<IDependencyProvider> (Jvm.Vm.NewRef (host.provider), JniHandleOwnership.TransferLocalRef);
+	}
+
+	/// <summary>An activity showing one text view with that id name.</summary>
+	static android.app.Activity Screen (string title, string id)
+	{
+		var activity = new android.app.Activity (title);
+		var text = new android.widget.TextView (activity);
+		text.setId (android.content.res.Resources.getSystem ().id (id));
+		text.setText ("Hello from " + title);
+		activity.setContentView (text);
+		return activity;
+	}
+
+	static void Activities (IDependencyProvider provider)
+	{
+		var app = provider.GetSingleton (Java.Lang.Class.FromType (typeof (IApplication))).JavaCast<IApplicationInternal> ();
+		var hashes = provider.Get (Java.Lang.Class.FromType (typeof (INavHashGenerator))).JavaCast<INavHashGenerator> ();
+		var watcher = new ActivityWatcherImpl (provider);
+		watcher.ActivityChange += (sender, e) => Console.WriteLine ("activity change:       " + e.P1.Title + " (hash " + hashes.Generate (e.P1) + ")");
+		watcher.StartWatchingActivitiesInContext (Application.Context);
+		Console.WriteLine ("current activity:      " + app.CurrentActivity.TitleFormatted + " (hash " + hashes.Generate (watcher.CurrentActivity) + ")");
+		Console.WriteLine ("screenshot:            " + watcher.ScreenshotOfCurrentActivity.TrimEnd ().Replace ("\n", "\n                       "));
+		android.app.Application.current.show (Screen ("Second", "ok"));
+		watcher.StopWatching ();
 	}
 
 	class Greeter : Java.Lang.Object {

@@ -7,6 +7,8 @@ namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : global::Android.Content.Context {
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public string Title => Jni.Invoke<string> (this, "getTitle", "()Ljava/lang/CharSequence;");
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]

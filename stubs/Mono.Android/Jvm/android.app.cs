@@ -1,4 +1,5 @@
 // Stand-in: Android's android.app classes, as the in-process Java VM runs them; the device is this process's one Application.
+using System.Collections.Generic;
 using android.content;
 using android.os;
 
@@ -13,8 +14,36 @@ namespace android.app {
 		public Activity currentActivity;
 		/// <summary>The instrumentation the device started last.</summary>
 		public Instrumentation instrumentation;
+		readonly List<ActivityLifecycleCallbacks> callbacks = new List<ActivityLifecycleCallbacks> ();
+
+		public interface ActivityLifecycleCallbacks {
+			void onActivityResumed (Activity activity);
+		}
 
 		public override ContentResolver getContentResolver () => resolver;
+
+		public void registerActivityLifecycleCallbacks (ActivityLifecycleCallbacks callback)
+		{
+			lock (callbacks)
+				callbacks.Add (callback);
+		}
+
+		public void unregisterActivityLifecycleCallbacks (ActivityLifecycleCallbacks callback)
+		{
+			lock (callbacks)
+				callbacks.Remove (callback);
+		}
+
+		/// <summary>Brings the activity to the front, as when the app navigates there, and tells the registered callbacks it resumed.</summary>
+		public void show (Activity activity)
+		{
+			currentActivity = activity;
+			ActivityLifecycleCallbacks [] told;
+			lock (callbacks)
+				told = callbacks.ToArray ();
+			foreach (var callback in told)
+				callback.onActivityResumed (activity);
+		}
 	}
 
 	public class Activity : Context {

@@ -31,6 +31,8 @@ namespace com.telerik.testingextension {
 	static class Services {
 		public static void Map (DependencyProvider provider)
 		{
+			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.Application)), new DependencyProviderImpl.Instance (new com.telerik.testing.api.ApplicationImpl ()));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGenerator)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGeneratorImpl)));
 		}
 	}
 

@@ -602,6 +602,25 @@ namespace Com.Telerik.Testing.Api
 
 		protected ActivityWatcherImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		WeakReference weak_implementor_AddListener;
+
+		public event EventHandler<global::Com.Telerik.Testing.Api.ActivityChangeEventArgs> ActivityChange {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Telerik.Testing.Api.IActivityChangeListener, global::Com.Telerik.Testing.Api.IActivityChangeListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIActivityChangeListenerImplementor,
+						AddListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Telerik.Testing.Api.IActivityChangeListener, global::Com.Telerik.Testing.Api.IActivityChangeListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Telerik.Testing.Api.IActivityChangeListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds the implementor that lets this watcher be handed to code expecting an activity
 		/// change listener.

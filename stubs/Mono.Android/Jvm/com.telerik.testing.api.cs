@@ -1,0 +1,195 @@
+// Stand-in: the bound library's API package com.telerik.testing.api, as the in-process Java VM runs it.
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
+using android.view;
+using com.telerik.testing;
+using Jvm;
+
+// ---- The app and its activities: Application, Activity, NavHashGenerator, ActivityWatcher and its listeners.
+namespace com.telerik.testing.api {
+
+	public interface Activity {
+		[Jni ("()Ljava/lang/CharSequence;")]
+		string getTitle ();
+	}
+
+	public interface ActivityInternal : Activity {
+		android.app.Activity getNativeActivity ();
+	}
+
+	public interface Application {
+		Activity getCurrentActivity ();
+	}
+
+	public interface ApplicationInternal : Application {
+		ActivityInternal getCurrentActivityInternal ();
+		void addPrepareWebviewListener (PrepareWebViewListener listener);
+		void removePrepareWebviewListener (PrepareWebViewListener listener);
+		void setInstrumentation (android.app.Instrumentation instrumentation);
+	}
+
+	/// <summary>Told when a web view is prepared; the web-view job gives it its method and calls it.</summary>
+	public interface PrepareWebViewListener {
+	}
+
+	public interface NavHashGenerator {
+		string generate (android.app.Activity activity);
+	}
+
+	public interface ActivityChangeListener {
+		void onActivityChange (ActivityWatcher watcher, android.app.Activity activity);
+	}
+
+	public interface ActivityWatcher {
+		android.app.Activity getCurrentActivity ();
+		string getScreenshotOfCurrentActivity ();
+		void addListener (ActivityChangeListener listener);
+		void removeListener (ActivityChangeListener listener);
+		void startWatchingActivitiesInContext (android.content.Context context);
+		void stopWatching ();
+	}
+
+	/// <summary>A device activity as the library's API shows it.</summary>
+	public class ActivityImpl : java.lang.Object, ActivityInternal {
+		readonly android.app.Activity activity;
+		public ActivityImpl (android.app.Activity activity) { this.activity = activity; }
+
+		[Jni ("()Ljava/lang/CharSequence;")]
+		public string getTitle () => activity.getTitle ();
+		public android.app.Activity getNativeActivity () => activity;
+	}
+
+	/// <summary>The app under test: the device's current activity, the instrumentation driving it, the listeners told of prepared web views.</summary>
+	public class ApplicationImpl : java.lang.Object, ApplicationInternal {
+		public readonly List<PrepareWebViewListener> prepareWebViewListeners = new List<PrepareWebViewListener> ();
+		public android.app.Instrumentation instrumentation;
+
+		public Activity getCurrentActivity () => getCurrentActivityInternal ();
+
+		public ActivityInternal getCurrentActivityInternal ()
+		{
+			var activity = android.app.Application.current.currentActivity;
+			return activity == null ? null : new ActivityImpl (activity);
+		}
+
+		public void addPrepareWebviewListener (PrepareWebViewListener listener)
+		{
+			lock (prepareWebViewListeners) {
+				if (!prepareWebViewListeners.Contains (listener))
+					prepareWebViewListeners.Add (listener);
+			}
+		}
+
+		public void removePrepareWebviewListener (PrepareWebViewListener listener)
+		{
+			lock (prepareWebViewListeners)
+				prepareWebViewListeners.Remove (listener);
+		}
+
+		public void setInstrumentation (android.app.Instrumentation instrumentation) => this.instrumentation = instrumentation;
+	}
+
+	/// <summary>Names a screen: a hash of the activity's class and of its view tree (each view's class and id).</summary>
+	public class NavHashGeneratorImpl : java.lang.Object, NavHashGenerator {
+		public NavHashGeneratorImpl () {}
+
+		public string generate (android.app.Activity activity)
+		{
+			var screen = new StringBuilder (Vm.ClassOf (activity).getName ());
+			Describe (activity.getWindow ().getDecorView (), screen);
+			return Convert.ToHexString (SHA1.HashData (Encoding.UTF8.GetBytes (screen.ToString ()))).ToLowerInvariant ();
+		}
+
+		static void Describe (View view, StringBuilder screen)
+		{
+			screen.Append ('(').Append (Vm.ClassOf (view).getName ()).Append ('#').Append (view.getId ());
+			if (view is ViewGroup group)
+				for (int i = 0; i < group.getChildCount (); i++)
+					Describe (group.getChildAt (i), screen);
+			screen.Append (')');
+		}
+	}
+
+	/// <summary>Follows the activities the app resumes and tells its listeners of each change.</summary>
+	public class ActivityWatcherImpl : java.lang.Object, ActivityWatcher, android.app.Application.ActivityLifecycleCallbacks {
+		readonly DependencyProvider provider;
+		/// <summary>The listeners told of each change, in the order they were added.</summary>
+		public readonly List<ActivityChangeListener> listeners = new List<ActivityChangeListener> ();
+		android.app.Application watched;
+		android.app.Activity current;
+
+		public ActivityWatcherImpl (DependencyProvider provider) { this.provider = provider; }
+
+		public android.app.Activity getCurrentActivity () => current;
+
+		/// <summary>The current screen as text, a line per shown view: its class, place and size on the screen, and its text.</summary>
+		public string getScreenshotOfCurrentActivity ()
+		{
+			if (current == null)
+				return null;
+			var shot = new StringBuilder ();
+			Draw (current.getWindow ().getDecorView (), shot);
+			return shot.ToString ();
+		}
+
+		static void Draw (View view, StringBuilder shot)
+		{
+			if (view.getVisibility () != View.VISIBLE)
+				return;
+			var at = new int [2];
+			view.getLocationOnScreen (at);
+			shot.Append (Vm.ClassOf (view).getSimpleName ()).Append (' ').Append (at [0]).Append (',').Append (at [1]).Append (' ').Append (view.getWidth ()).Append ('x').Append (view.getHeight ());
+			if (view is android.widget.TextView text)
+				shot.Append (" \"").Append (text.getText ()).Append ('"');
+			shot.Append ('\n');
+			if (view is ViewGroup group)
+				for (int i = 0; i < group.getChildCount (); i++)
+					Draw (group.getChildAt (i), shot);
+		}
+
+		public void addListener (ActivityChangeListener listener)
+		{
+			lock (listeners) {
+				if (!listeners.Contains (listener))
+					listeners.Add (listener);
+			}
+		}
+
+		public void removeListener (ActivityChangeListener listener)
+		{
+			lock (listeners)
+				listeners.Remove (listener);
+		}
+
+		/// <summary>Starts from the app's current activity, then follows the activities the context's application resumes.</summary>
+		public void startWatchingActivitiesInContext (android.content.Context context)
+		{
+			stopWatching ();
+			var app = (ApplicationInternal) provider.getSingleton (Vm.ClassForType (typeof (Application)));
+			current = app.getCurrentActivityInternal ()?.getNativeActivity ();
+			watched = (android.app.Application) context.getApplicationContext ();
+			watched.registerActivityLifecycleCallbacks (this);
+		}
+
+		public void stopWatching ()
+		{
+			watched?.unregisterActivityLifecycleCallbacks (this);
+			watched = null;
+		}
+
+		/// <summary>A resumed activity other than the current one is a change, which each listener is told of.</summary>
+		public void onActivityResumed (android.app.Activity activity)
+		{
+			if (activity == current)
+				return;
+			current = activity;
+			ActivityChangeListener [] told;
+			lock (listeners)
+				told = listeners.ToArray ();
+			foreach (var listener in told)
+				listener.onActivityChange (this, activity);
+		}
+	}
+}
