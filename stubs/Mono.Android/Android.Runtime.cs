@@ -335,7 +335,7 @@ namespace Android.Runtime {
 			if (managed.IsArray)
 				return JavaTypeOf (managed.GetElementType ()).MakeArrayType ();
 			var reg = Vm.RegisterOf (managed);
-			return reg == null ? typeof (object) : Vm.FindClass (reg.Name).type;
+			return reg == null || reg.Name == "java/lang/Object" ? typeof (object) : Vm.FindClass (reg.Name).type;
 		}
 	}
 }
