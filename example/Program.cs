@@ -13,6 +13,7 @@ static class Program {
 		CacheFiles ();
 		var provider = StartHost (new android.app.Activity ("Main"));
 		Provider (provider);
+		Utilities (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -46,6 +47,25 @@ static class Program {
 		var first = provider.GetSingleton (service);
 		var second = provider.GetSingleton (service);
 		Console.WriteLine ("provider getSingleton: " + first + ", then " + second + (ReferenceEquals (first, second) ? " (the same object)" : " (two objects)"));
+	}
+
+	class Greeting : Java.Lang.Object, Java.Lang.IRunnable {
+		public readonly IThreadUtils Threads;
+		public Greeting (IThreadUtils threads) { Threads = threads; }
+		public void Run () => Console.WriteLine ("postSync ran:          a C# runnable, on the UI thread: " + Threads.ExecutingOnUIThread ());
+	}
+
+	static void Utilities (IDependencyProvider provider)
+	{
+		var system = provider.Get (Java.Lang.Class.FromType (typeof (ISystemUtils))).JavaCast<ISystemUtils> ();
+		Console.WriteLine ("API level:             " + system.APILevel);
+		var label = new android.widget.TextView (android.app.Application.current.currentActivity);
+		label.setText ("Hello from a private field");
+		var view = Java.Lang.Object.GetObject<Java.Lang.Object> (Jvm.Vm.NewRef (label), JniHandleOwnership.TransferLocalRef);
+		var reflection = provider.Get (Java.Lang.Class.FromType (typeof (IReflectionUtils))).JavaCast<IReflectionUtils> ();
+		Console.WriteLine ("TextView's text field: " + reflection.GetDeclaredFieldValue (view, "text"));
+		var threads = provider.Get (Java.Lang.Class.FromType (typeof (IThreadUtils))).JavaCast<IThreadUtils> ();
+		threads.PostSync (new Android.OS.Handler (Android.OS.Looper.MainLooper), new Greeting (threads));
 	}
 
 	static void CacheFiles ()

@@ -12,5 +12,6 @@ namespace Android.Graphics {
 	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
 	public class RectF : global::Java.Lang.Object {
 		public RectF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public RectF (float left, float top, float right, float bottom) : base (Jvm.Vm.NewRef (new android.graphics.RectF (left, top, right, bottom)), JniHandleOwnership.TransferLocalRef) {}
 	}
 }

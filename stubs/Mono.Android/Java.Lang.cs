@@ -174,6 +174,26 @@ namespace Java.Lang {
 		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
+	[Register ("java/lang/ReflectiveOperationException", DoNotGenerateAcw = true)]
+	public class ReflectiveOperationException : Exception {
+		public ReflectiveOperationException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/lang/ClassNotFoundException", DoNotGenerateAcw = true)]
+	public class ClassNotFoundException : ReflectiveOperationException {
+		public ClassNotFoundException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/lang/NoSuchFieldException", DoNotGenerateAcw = true)]
+	public class NoSuchFieldException : ReflectiveOperationException {
+		public NoSuchFieldException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/lang/NoSuchMethodException", DoNotGenerateAcw = true)]
+	public class NoSuchMethodException : ReflectiveOperationException {
+		public NoSuchMethodException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public interface ICharSequence : IJavaObject {
 	}
@@ -186,6 +206,7 @@ namespace Java.Lang {
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public class Thread : Object {
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public void Join () => Jni.Invoke<object> (this, "join", "()V");
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -248,11 +269,14 @@ namespace Java.Lang.Reflect {
 	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
 	public sealed class Method : global::Java.Lang.Object {
 		public Method (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public string Name => Jni.Invoke<string> (this, "getName", "()Ljava/lang/String;");
+		public global::Java.Lang.Class DeclaringClass => Jni.Invoke<global::Java.Lang.Class> (this, "getDeclaringClass", "()Ljava/lang/Class;");
 	}
 
 	[Register ("java/lang/reflect/Field", DoNotGenerateAcw = true)]
 	public sealed class Field : global::Java.Lang.Object {
 		public Field (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public string Name => Jni.Invoke<string> (this, "getName", "()Ljava/lang/String;");
 	}
 }
 

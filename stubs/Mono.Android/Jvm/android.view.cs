@@ -120,4 +120,19 @@ namespace android.view {
 		public Window (View decor) { this.decor = decor; }
 		public View getDecorView () => decor;
 	}
+
+	/// <summary>A touch on the screen: where it happened.</summary>
+	public sealed class MotionEvent : java.lang.Object {
+		readonly float x, y;
+
+		MotionEvent (float x, float y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+
+		public static MotionEvent obtain (long downTime, long eventTime, int action, float x, float y, int metaState) => new MotionEvent (x, y);
+		public float getX () => x;
+		public float getY () => y;
+	}
 }

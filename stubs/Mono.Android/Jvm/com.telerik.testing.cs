@@ -1,6 +1,7 @@
-// Stand-in: the bound library's core package com.telerik.testing (the dependency provider), as the in-process Java VM runs it.
+// Stand-in: the bound library's core package com.telerik.testing (the dependency provider and utilities), as the in-process Java VM runs it.
 using System.Collections.Generic;
 using java.lang;
+using java.lang.reflect;
 using Jvm;
 
 namespace com.telerik.testing {
@@ -87,5 +88,98 @@ namespace com.telerik.testing {
 			}
 			return value;
 		}
+	}
+
+	public interface ReflectionUtils {
+		Class getClassWithName (string name);
+		Field getDeclaredField (Class type, string name);
+		object getDeclaredFieldValue (object o, string name);
+		Method getDeclaredMethod (Class type, string name, Class [] parameterTypes);
+		Method getMethod (Class type, string name, Class [] parameterTypes);
+		bool instanceOf (object o, string className);
+	}
+
+	public class ReflectionUtilsImpl : Object, ReflectionUtils {
+		public Class getClassWithName (string name) => Class.forName (name);
+		public Field getDeclaredField (Class type, string name) => type.getDeclaredField (name);
+
+		/// <summary>The value of the field of that name that the object's class, or its nearest super class, declares; private ones too.</summary>
+		public object getDeclaredFieldValue (object o, string name)
+		{
+			for (var c = Vm.ClassOf (o); ; c = c.getSuperclass ()) {
+				try {
+					var field = c.getDeclaredField (name);
+					field.setAccessible (true);
+					return field.get (o);
+				} catch (NoSuchFieldException) when (c.getSuperclass () != null) {
+				}
+			}
+		}
+
+		public Method getDeclaredMethod (Class type, string name, Class [] parameterTypes) => type.getDeclaredMethod (name, parameterTypes);
+		public Method getMethod (Class type, string name, Class [] parameterTypes) => type.getMethod (name, parameterTypes);
+
+		/// <summary>Whether the object is an instance of the named class; never of a class that is not there.</summary>
+		public bool instanceOf (object o, string className)
+		{
+			try {
+				return Class.forName (className).isInstance (o);
+			} catch (ClassNotFoundException) {
+				return false;
+			}
+		}
+	}
+
+	public interface SystemUtils {
+		int getAPILevel ();
+	}
+
+	public class SystemUtilsImpl : Object, SystemUtils {
+		public int getAPILevel () => android.os.Build.VERSION.SDK_INT;
+	}
+
+	public interface ThreadUtils {
+		android.os.AsyncTask executeAsyncTask (android.os.AsyncTask task, object [] parameters);
+		bool executingOnUIThread ();
+		void postSync (android.os.Handler handler, Runnable runnable);
+		Thread postToBackgroundThread (Runnable runnable);
+		void sleep (long millis);
+	}
+
+	public class ThreadUtilsImpl : Object, ThreadUtils {
+		public android.os.AsyncTask executeAsyncTask (android.os.AsyncTask task, object [] parameters) => task.execute (parameters);
+		public bool executingOnUIThread () => android.os.Looper.getMainLooper ().isCurrentThread ();
+
+		/// <summary>Runs the runnable on the handler's thread and returns once it has run (at once when already there).</summary>
+		public void postSync (android.os.Handler handler, Runnable runnable)
+		{
+			if (handler.getLooper ().isCurrentThread ()) {
+				runnable.run ();
+				return;
+			}
+			var done = new System.Threading.ManualResetEventSlim ();
+			System.Exception failed = null;
+			handler.post (new ActionRunnable (() => {
+				try {
+					runnable.run ();
+				} catch (System.Exception e) {
+					failed = e;
+				} finally {
+					done.Set ();
+				}
+			}));
+			done.Wait ();
+			if (failed != null)
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (failed);
+		}
+
+		public Thread postToBackgroundThread (Runnable runnable)
+		{
+			var thread = new Thread (runnable);
+			thread.start ();
+			return thread;
+		}
+
+		public void sleep (long millis) => Thread.sleep (millis);
 	}
 }

@@ -31,6 +31,11 @@ namespace com.telerik.testingextension {
 	static class Services {
 		public static void Map (DependencyProvider provider)
 		{
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (ReflectionUtils)), Jvm.Vm.ClassForType (typeof (ReflectionUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (SystemUtils)), Jvm.Vm.ClassForType (typeof (SystemUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (ThreadUtils)), Jvm.Vm.ClassForType (typeof (ThreadUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.annotations.AnnotationService)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.annotations.AnnotationServiceImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.JsonFormatter)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.JsonFormatterImpl)));
 		}
 	}
 

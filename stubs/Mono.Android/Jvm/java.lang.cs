@@ -28,7 +28,15 @@ namespace java.lang {
 			this.interfaces = interfaces;
 		}
 
-		public static Class forName (string className) => Vm.FindClass (className.Replace ('.', '/'));
+		public static Class forName (string className)
+		{
+			try {
+				return Vm.FindClass (className.Replace ('.', '/'));
+			} catch (NoClassDefFoundError) {
+				throw new ClassNotFoundException (className);
+			}
+		}
+
 		public string getName () => name.Replace ('/', '.');
 		public string getSimpleName () => name.Substring (name.LastIndexOfAny (new [] { '/', '$' }) + 1);
 		public Class getSuperclass () => super;
@@ -36,6 +44,35 @@ namespace java.lang {
 		public bool isAssignableFrom (Class other) => Vm.IsAssignable (other, this);
 		public bool isInstance (object o) => o != null && Vm.IsAssignable (Vm.ClassOf (o), this);
 		public object newInstance () => Vm.New (this, "()V");
+
+		const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+		/// <summary>The field this class itself declares under that name, whatever its access.</summary>
+		public reflect.Field getDeclaredField (string name) =>
+			type.GetField (name, declared) is FieldInfo f ? new reflect.Field (f) : throw new NoSuchFieldException (name);
+
+		/// <summary>The method this class itself declares with that name and parameter types, whatever its access.</summary>
+		public reflect.Method getDeclaredMethod (string name, Class [] parameterTypes) =>
+			Declared (name, parameterTypes, false) ?? throw new NoSuchMethodException (getName () + "." + name + Parameters (parameterTypes));
+
+		/// <summary>The public method with that name and parameter types, declared here or inherited from a super class or interface.</summary>
+		public reflect.Method getMethod (string name, Class [] parameterTypes)
+		{
+			for (var c = this; c != null; c = c.super)
+				if (c.Declared (name, parameterTypes, true) is reflect.Method m)
+					return m;
+			foreach (var i in interfaces)
+				if (i.Declared (name, parameterTypes, true) is reflect.Method m)
+					return m;
+			throw new NoSuchMethodException (getName () + "." + name + Parameters (parameterTypes));
+		}
+
+		reflect.Method Declared (string name, Class [] parameterTypes, bool publicOnly) =>
+			type.GetMethods (declared).Where (m => m.Name == name && !m.IsSpecialName && (m.IsPublic || !publicOnly) && Vm.SigOf (m).StartsWith (Parameters (parameterTypes)))
+				.Select (m => new reflect.Method (m)).FirstOrDefault ();
+
+		static string Parameters (Class [] types) => "(" + string.Concat (types.Select (t => t.name.StartsWith ("[") ? t.name : "L" + t.name + ";")) + ")";
+
 		public override string ToString () => (type.IsInterface ? "interface " : "class ") + getName ();
 	}
 
@@ -54,8 +91,52 @@ namespace java.lang {
 		public override string ToString () => value.ToString ();
 	}
 
+	public sealed class Boolean : Object {
+		readonly bool value;
+		public Boolean (bool value) { this.value = value; }
+		public override string ToString () => value ? "true" : "false";
+	}
+
 	public interface Runnable {
 		void run ();
+	}
+
+	/// <summary>A Runnable that the stand-in's own code makes from C# (where Java writes an anonymous class).</summary>
+	internal sealed class ActionRunnable : Object, Runnable {
+		readonly Action action;
+		internal ActionRunnable (Action action) { this.action = action; }
+		public void run () => action ();
+	}
+
+	/// <summary>A Java thread: a thread of the process that runs its runnable (or its own run ()) once started.</summary>
+	public class Thread : Object, Runnable {
+		[ThreadStatic] static Thread current;
+		readonly Runnable target;
+		System.Threading.Thread thread;
+
+		public Thread (Runnable target) : this (target, null) {}
+		public Thread (string name) : this (null, name) {}
+		public Thread (Runnable target, string name)
+		{
+			this.target = target;
+			// The device's threads end with the app's process.
+			thread = new System.Threading.Thread (() => { current = this; run (); }) { IsBackground = true, Name = name };
+		}
+
+		/// <summary>The running thread; a thread that Java did not start is known from its first call.</summary>
+		public static Thread currentThread ()
+		{
+			if (current == null) {
+				current = new Thread ((Runnable) null);
+				current.thread = System.Threading.Thread.CurrentThread;
+			}
+			return current;
+		}
+
+		public virtual void run () => target?.run ();
+		public void start () => thread.Start ();
+		public void join () => thread.Join ();
+		public static void sleep (long millis) => System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
 	}
 
 	public abstract class Enum : Object {
@@ -105,6 +186,26 @@ namespace java.lang {
 
 	public class NullPointerException : RuntimeException {
 		public NullPointerException (string message) : base (message) {}
+	}
+
+	public class ReflectiveOperationException : Exception {
+		public ReflectiveOperationException (string message) : base (message) {}
+	}
+
+	public class ClassNotFoundException : ReflectiveOperationException {
+		public ClassNotFoundException (string message) : base (message) {}
+	}
+
+	public class NoSuchFieldException : ReflectiveOperationException {
+		public NoSuchFieldException (string message) : base (message) {}
+	}
+
+	public class NoSuchMethodException : ReflectiveOperationException {
+		public NoSuchMethodException (string message) : base (message) {}
+	}
+
+	public class IllegalAccessException : ReflectiveOperationException {
+		public IllegalAccessException (string message) : base (message) {}
 	}
 
 	public class InstantiationException : Exception {
