@@ -19,6 +19,7 @@ static class Program {
 		Provider (provider);
 		Queries (screen, provider);
 		Activities (provider);
+		Utilities (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -111,6 +112,25 @@ static class Program {
 		} catch (ControlNotFoundException e) {
 			Console.WriteLine ("query by id missing:     " + e.GetType ().Name + ": " + e.Message + " (its query has " + e.Query.QueryLinks.Count + " link)");
 		}
+	}
+
+	class Greeting : Java.Lang.Object, Java.Lang.IRunnable {
+		public readonly IThreadUtils Threads;
+		public Greeting (IThreadUtils threads) { Threads = threads; }
+		public void Run () => Console.WriteLine ("postSync ran:          a C# runnable, on the UI thread: " + Threads.ExecutingOnUIThread ());
+	}
+
+	static void Utilities (IDependencyProvider provider)
+	{
+		var system = provider.Get (Java.Lang.Class.FromType (typeof (ISystemUtils))).JavaCast<ISystemUtils> ();
+		Console.WriteLine ("API level:             " + system.APILevel);
+		var label = new android.widget.TextView (android.app.Application.current.currentActivity);
+		label.setText ("Hello from a private field");
+		var view = Java.Lang.Object.GetObject<Java.Lang.Object> (Jvm.Vm.NewRef (label), JniHandleOwnership.TransferLocalRef);
+		var reflection = provider.Get (Java.Lang.Class.FromType (typeof (IReflectionUtils))).JavaCast<IReflectionUtils> ();
+		Console.WriteLine ("TextView's text field: " + reflection.GetDeclaredFieldValue (view, "text"));
+		var threads = provider.Get (Java.Lang.Class.FromType (typeof (IThreadUtils))).JavaCast<IThreadUtils> ();
+		threads.PostSync (new Android.OS.Handler (Android.OS.Looper.MainLooper), new Greeting (threads));
 	}
 
 	static void CacheFiles ()

@@ -7,7 +7,7 @@ using android.view;
 using com.telerik.testing;
 using Jvm;
 
-// ---- View operations and the query's exception.
+// ---- View operations and the library's exceptions.
 namespace com.telerik.testing.api {
 
 	public class ViewOps : java.lang.Object {
@@ -28,6 +28,15 @@ namespace com.telerik.testing.api {
 		public global::com.telerik.testing.api.query.Query query;
 
 		public ControlNotFoundException (string message, global::com.telerik.testing.api.query.Query query) : base (message) { this.query = query; }
+	}
+
+	/// <summary>Raised where a wrapper of an Android class lacks a member the library needs.</summary>
+	public class IncompleteWrapperException : java.lang.RuntimeException {
+		public string className;
+		public string methodName;
+
+		public IncompleteWrapperException (string message, java.lang.Throwable cause) : base (message, cause) {}
+		public IncompleteWrapperException (java.lang.Throwable cause) : base (cause?.ToString (), cause) {}
 	}
 }
 

@@ -33,6 +33,11 @@ namespace com.telerik.testingextension {
 		{
 			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.Application)), new DependencyProviderImpl.Instance (new com.telerik.testing.api.ApplicationImpl ()));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGenerator)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGeneratorImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (ReflectionUtils)), Jvm.Vm.ClassForType (typeof (ReflectionUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (SystemUtils)), Jvm.Vm.ClassForType (typeof (SystemUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (ThreadUtils)), Jvm.Vm.ClassForType (typeof (ThreadUtilsImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.annotations.AnnotationService)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.annotations.AnnotationServiceImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.JsonFormatter)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.JsonFormatterImpl)));
 		}
 	}
 
