@@ -20,6 +20,7 @@ static class Program {
 		Queries (screen, provider);
 		Activities (provider);
 		Utilities (provider);
+		Commands (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -131,6 +132,39 @@ static class Program {
 		Console.WriteLine ("TextView's text field: " + reflection.GetDeclaredFieldValue (view, "text"));
 		var threads = provider.Get (Java.Lang.Class.FromType (typeof (IThreadUtils))).JavaCast<IThreadUtils> ();
 		threads.PostSync (new Android.OS.Handler (Android.OS.Looper.MainLooper), new Greeting (threads));
+	}
+
+	/// <summary>The app's own descriptor: it takes over "settext" and shouts the text.</summary>
+	class ShoutingSetText : Com.Telerik.Testingextension.Automation.Descriptors.SetTextDescriptor {
+		public ShoutingSetText (IDependencyProvider provider) : base (provider) {}
+
+		protected override void PerformOperation (Query p0, Com.Telerik.Testingextension.Automation.Descriptor.ICallback p1)
+		{
+			SetText ("SHOUTED");
+			base.PerformOperation (p0, p1);
+		}
+	}
+
+	static void Commands (IDependencyProvider provider)
+	{
+		var form = new android.app.Activity ("Form");
+		var field = new android.widget.EditText (form);
+		field.setId (android.content.res.Resources.getSystem ().id ("name"));
+		form.setContentView (field);
+		android.app.Application.current.show (form);
+
+		var runner = new Jvm.Runner ();
+		var manager = provider.GetSingleton (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingextension.AutomationManager))).JavaCast<Com.Telerik.Testingextension.AutomationManager> ();
+		void Send (string command, string parameters)
+		{
+			manager.SendLocalMessage (Java.Lang.Object.GetObject<Android.OS.Message> (Jvm.Vm.NewRef (runner.Command (command, parameters)), JniHandleOwnership.TransferLocalRef));
+			Console.WriteLine ("command " + command + " replied:  " + runner.Reply () + "; the field reads \"" + field.getText () + "\"");
+		}
+		const string query = "{\"class\":\"com.telerik.testing.api.query.Query\",\"queryLinks\":[{\"class\":\"com.telerik.testing.api.query.QueryLink\",\"clauses\":[{\"class\":\"com.telerik.testing.api.query.clauses.IdClause\",\"expectedIdName\":\"name\"}]}]}";
+		Send ("settext", "{\"query\":" + query + ",\"text\":\"hello\"}");
+		var mapping = provider.GetSingleton (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingextension.Automation.DescriptorMappingService))).JavaCast<Com.Telerik.Testingextension.Automation.DescriptorMappingService> ();
+		mapping.Add (Java.Lang.Class.FromType (typeof (ShoutingSetText)));
+		Send ("settext", "{\"query\":" + query + ",\"text\":\"hello\"}");
 	}
 
 	static void CacheFiles ()

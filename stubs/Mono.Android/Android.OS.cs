@@ -15,6 +15,12 @@ namespace Android.OS {
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
 	public sealed class Message : global::Java.Lang.Object {
 		public Message (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static Message Obtain (Handler h, int what, global::Java.Lang.Object obj) =>
+			Jni.InvokeStatic<Message> ("android/os/Message", "obtain", "(Landroid/os/Handler;ILjava/lang/Object;)Landroid/os/Message;", h, what, obj);
+
+		public int What => (int) Jvm.Vm.GetField (null, Jvm.Vm.Deref (Handle), "what");
+		public global::Java.Lang.Object Obj => (global::Java.Lang.Object) Jni.ToManaged (Jvm.Vm.GetField (null, Jvm.Vm.Deref (Handle), "obj"), typeof (global::Java.Lang.Object));
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]

@@ -237,6 +237,7 @@ namespace Java.Lang {
 		public string Name => Java.getName ();
 		public string SimpleName => Java.getSimpleName ();
 		public bool IsAssignableFrom (Class other) => Java.isAssignableFrom (other.Java);
+		public Object GetAnnotation (Class annotationType) => Jni.Invoke<Object> (this, "getAnnotation", "(Ljava/lang/Class;)Ljava/lang/Object;", annotationType);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

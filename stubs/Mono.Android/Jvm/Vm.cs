@@ -117,7 +117,7 @@ namespace Jvm {
 			} else if (IsStandIn (t)) {
 				java.lang.Class super = null;
 				if (!t.IsInterface && t != typeof (java.lang.Object))
-					super = ClassForType (t.BaseType == typeof (object) || t.BaseType == typeof (System.Exception) ? typeof (java.lang.Object) : t.BaseType);
+					super = ClassForType (t.BaseType == typeof (object) || t.BaseType == typeof (System.Exception) || t.BaseType == typeof (Attribute) ? typeof (java.lang.Object) : t.BaseType);
 				var ifaces = t.GetInterfaces ().Where (IsStandIn).Select (ClassForType).ToArray ();
 				c = new java.lang.Class (t.IsNested ? ClassForType (t.DeclaringType).name + "$" + t.Name : t.Namespace.Replace ('.', '/') + "/" + t.Name, t, super, ifaces);
 			} else
@@ -275,9 +275,12 @@ namespace Jvm {
 				SetPeer (o, peer);
 				Java.Lang.Object.Activate (peer, o);
 				Construct (o, sig, args);
-				var ctor = c.managed.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
-					?? throw new InvalidOperationException ($"{c.managed} has no default constructor to activate");
-				Call (() => ctor.Invoke (peer, null));
+				// The managed constructor with as many parameters as the Java one runs on the peer, as Android's activation does.
+				var ctor = c.managed.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+					.FirstOrDefault (k => k.GetParameters ().Length == args.Length && !(args.Length == 2 && k.GetParameters () [0].ParameterType == typeof (IntPtr)))
+					?? throw new InvalidOperationException ($"{c.managed} has no constructor to activate for {sig}");
+				var managedArgs = ctor.GetParameters ().Select ((p, i) => Jni.ToManaged (args [i], p.ParameterType)).ToArray ();
+				Call (() => ctor.Invoke (peer, managedArgs));
 				return o;
 			}
 			Construct (o, sig, args);
@@ -611,10 +614,8 @@ namespace Jvm {
 			var wanted = new HashSet<(string, string)> (Vm.ManagedOverrides (managed));
 			foreach (var m in AllMethods (baseType, wanted.Select (w => w.Item1).ToHashSet ()).Where (m => m.IsVirtual && !m.IsFinal && wanted.Contains ((m.Name, Vm.SigOf (m)))))
 				Override (tb, m, m.Attributes & MethodAttributes.MemberAccessMask);
-			foreach (var i in ifaces)
-				foreach (var t in new [] { i.type }.Concat (i.type.GetInterfaces ()))
-					foreach (var m in t.GetMethods ())
-						Override (tb, m, MethodAttributes.Public | MethodAttributes.NewSlot | MethodAttributes.Final);
+			foreach (var m in ifaces.SelectMany (i => new [] { i.type }.Concat (i.type.GetInterfaces ())).Distinct ().SelectMany (t => t.GetMethods ()))
+				Override (tb, m, MethodAttributes.Public | MethodAttributes.NewSlot | MethodAttributes.Final);
 			return tb.CreateType ();
 		}
 

@@ -85,6 +85,28 @@ namespace android.os {
 			looper.enqueue (runnable);
 			return true;
 		}
+
+		public virtual void handleMessage (Message message) {}
+
+		/// <summary>Has the handler's thread handle the message.</summary>
+		public bool sendMessage (Message message) => post (new ActionRunnable (() => handleMessage (message)));
+	}
+
+	public sealed class Message : java.lang.Object {
+		public int what;
+		public object obj;
+		/// <summary>Where replies to this message go.</summary>
+		public Messenger replyTo;
+
+		public static Message obtain () => new Message ();
+		public static Message obtain (Handler h, int what, object obj) => new Message { what = what, obj = obj };
+	}
+
+	/// <summary>Sends messages to a handler (on a device, also across processes).</summary>
+	public sealed class Messenger : java.lang.Object {
+		readonly Handler target;
+		public Messenger (Handler target) { this.target = target; }
+		public void send (Message message) => target.sendMessage (message);
 	}
 
 	/// <summary>Work done on a background thread, then reported on the main thread.</summary>

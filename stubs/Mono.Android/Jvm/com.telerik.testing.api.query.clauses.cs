@@ -1,6 +1,7 @@
 // Stand-in: the bound library's query clauses, package com.telerik.testing.api.query.clauses: tests on a crawler's current view.
 using com.telerik.testing;
 using com.telerik.testing.api.query;
+using com.telerik.testing.serialization;
 
 namespace com.telerik.testing.api.query.clauses {
 
@@ -18,6 +19,8 @@ namespace com.telerik.testing.api.query.clauses {
 		public static QueryClause createWithExpectedIdName (string idName) => new IdClause (null) { expectedIdName = idName };
 
 		public virtual bool matchesView (ViewCrawler crawler) => expectedIdName == com.telerik.testing.api.ViewOps.getIdName (crawler.getCurrentView ());
+		public virtual void encodeWithJsonCoder (JSONCoder coder) => coder.encodeString ("expectedIdName", expectedIdName);
+		public virtual void initWithJsonCoder (JSONCoder coder) => expectedIdName = coder.decodeString ("expectedIdName");
 	}
 
 	/// <summary>Matches the view of the given class, or also of its subclasses when asked.</summary>
@@ -37,6 +40,18 @@ namespace com.telerik.testing.api.query.clauses {
 		{
 			var view = crawler.getCurrentView ();
 			return matchSubclasses ? type.isInstance (view) : Jvm.Vm.ClassOf (view) == type;
+		}
+
+		public void encodeWithJsonCoder (JSONCoder coder)
+		{
+			coder.encodeString ("type", type.getName ());
+			coder.encodeBoolean ("matchSubclasses", matchSubclasses);
+		}
+
+		public void initWithJsonCoder (JSONCoder coder)
+		{
+			type = java.lang.Class.forName (coder.decodeString ("type"));
+			matchSubclasses = coder.decodeBoolean ("matchSubclasses");
 		}
 	}
 
@@ -65,6 +80,18 @@ namespace com.telerik.testing.api.query.clauses {
 		}
 
 		public abstract bool propertyMatchesValue (object actual);
+
+		public virtual void encodeWithJsonCoder (JSONCoder coder)
+		{
+			coder.encodeString ("property", property);
+			coder.encodeValue ("value", value);
+		}
+
+		public virtual void initWithJsonCoder (JSONCoder coder)
+		{
+			property = coder.decodeString ("property");
+			value = coder.decodeValue ("value");
+		}
 	}
 
 	public class PropertyIsEqualToClause : PropertyClause {

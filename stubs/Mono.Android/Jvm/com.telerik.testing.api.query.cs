@@ -46,7 +46,7 @@ namespace com.telerik.testing.api.query {
 	}
 
 	/// <summary>One step of a query: the views below where it starts that all its clauses match, and which of them it picks.</summary>
-	public class QueryLink : java.lang.Object {
+	public class QueryLink : java.lang.Object, com.telerik.testing.serialization.JSONCoding {
 		readonly com.telerik.testing.DependencyProvider dependencyProvider;
 		readonly List clauses = new ArrayList ();
 		int index;
@@ -57,6 +57,21 @@ namespace com.telerik.testing.api.query {
 		public virtual int getIndex () => index;
 		public virtual void setIndex (java.lang.Integer index) => this.index = index == null ? 0 : index.intValue ();
 		public virtual void appendClause (QueryClause clause) => clauses.add (clause);
+
+		public virtual void encodeWithJsonCoder (com.telerik.testing.serialization.JSONCoder coder)
+		{
+			coder.encodeList ("clauses", getClauses ());
+			coder.encodeInt ("index", getIndex ());
+		}
+
+		public virtual void initWithJsonCoder (com.telerik.testing.serialization.JSONCoder coder)
+		{
+			clauses.clear ();
+			var decoded = coder.decodeList ("clauses");
+			for (int i = 0; i < decoded.size (); i++)
+				clauses.add (decoded.get (i));
+			index = coder.decodeInt ("index");
+		}
 
 		/// <summary>The index-th view below start that every clause matches, or null.</summary>
 		public View findBelow (View start)
@@ -76,7 +91,7 @@ namespace com.telerik.testing.api.query {
 	}
 
 	/// <summary>A chain of links: each link searches below the view the one before it found, the first below the current screen.</summary>
-	public class Query : java.lang.Object {
+	public class Query : java.lang.Object, com.telerik.testing.serialization.JSONCoding {
 		readonly com.telerik.testing.DependencyProvider dependencyProvider;
 		readonly List queryLinks;
 
@@ -96,6 +111,16 @@ namespace com.telerik.testing.api.query {
 			link.appendClause (clause);
 			getQueryLinks ().add (link);
 			return this;
+		}
+
+		public virtual void encodeWithJsonCoder (com.telerik.testing.serialization.JSONCoder coder) => coder.encodeList ("queryLinks", getQueryLinks ());
+
+		public virtual void initWithJsonCoder (com.telerik.testing.serialization.JSONCoder coder)
+		{
+			queryLinks.clear ();
+			var decoded = coder.decodeList ("queryLinks");
+			for (int i = 0; i < decoded.size (); i++)
+				queryLinks.add (decoded.get (i));
 		}
 
 		public virtual View evaluateQuery ()

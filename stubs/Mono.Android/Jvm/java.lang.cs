@@ -45,6 +45,10 @@ namespace java.lang {
 		public bool isInstance (object o) => o != null && Vm.IsAssignable (Vm.ClassOf (o), this);
 		public object newInstance () => Vm.New (this, "()V");
 
+		/// <summary>The class's own annotation of that type (the stand-in's C# attribute that implements it), or null.</summary>
+		public object getAnnotation (Class annotationClass) =>
+			type.GetCustomAttributes (false).FirstOrDefault (a => annotationClass.type.IsInstanceOfType (a));
+
 		const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
 		/// <summary>The field this class itself declares under that name, whatever its access.</summary>
