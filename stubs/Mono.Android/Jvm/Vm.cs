@@ -136,7 +136,7 @@ namespace Jvm {
 		public static java.lang.Class ClassForManaged (Type t)
 		{
 			var reg = RegisterOf (t);
-			if (reg != null && reg.DoNotGenerateAcw)
+			if (reg != null && (reg.DoNotGenerateAcw || t.IsInterface))
 				return FindClass (reg.Name);
 			if (t == typeof (Java.Lang.Object) || t == typeof (Java.Lang.Throwable))
 				return FindClass (reg.Name);
