@@ -202,6 +202,12 @@ namespace Java.Lang {
 		public int IntValue () => ((java.lang.Integer) Vm.Deref (Handle)).intValue ();
 	}
 
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed class Boolean : Object {
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public bool BooleanValue () => ((java.lang.Boolean) Vm.Deref (Handle)).booleanValue ();
+	}
+
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

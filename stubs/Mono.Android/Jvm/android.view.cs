@@ -18,6 +18,10 @@ namespace android.view {
 			void onClick (View v);
 		}
 
+		public interface OnTouchListener {
+			bool onTouch (View v, MotionEvent e);
+		}
+
 		readonly Context context;
 		int id = NO_ID;
 		internal ViewParent parent;
@@ -27,6 +31,8 @@ namespace android.view {
 		object tag;
 		string contentDescription;
 		OnClickListener onClickListener;
+		OnTouchListener onTouchListener;
+		int scrollX, scrollY;
 
 		public View (Context context) { this.context = context; }
 
@@ -77,10 +83,35 @@ namespace android.view {
 			location [1] = y;
 		}
 
-		public virtual int getScrollX () => 0;
-		public virtual int getScrollY () => 0;
+		public int getScrollX () => scrollX;
+		public int getScrollY () => scrollY;
+
+		/// <summary>Scrolls the view's content: its children move up and left by the scroll.</summary>
+		public void scrollTo (int x, int y)
+		{
+			scrollX = x;
+			scrollY = y;
+		}
+
+		public void scrollBy (int x, int y) => scrollTo (scrollX + x, scrollY + y);
 
 		public void setOnClickListener (OnClickListener listener) => onClickListener = listener;
+
+		public void setOnTouchListener (OnTouchListener listener) => onTouchListener = listener;
+
+		/// <summary>A touch event in the view's coordinates: its touch listener sees it first, then, unless the listener consumed it, onTouchEvent.</summary>
+		public virtual bool dispatchTouchEvent (MotionEvent e) => (onTouchListener != null && onTouchListener.onTouch (this, e)) || onTouchEvent (e);
+
+		/// <summary>A finger lifted inside the view clicks it.</summary>
+		public virtual bool onTouchEvent (MotionEvent e)
+		{
+			if (e.getActionMasked () == MotionEvent.ACTION_UP && e.getX () >= 0 && e.getY () >= 0 && e.getX () < getWidth () && e.getY () < getHeight ())
+				performClick ();
+			return true;
+		}
+
+		/// <summary>A key event sent to the view; a plain view does not handle keys.</summary>
+		public virtual bool dispatchKeyEvent (KeyEvent e) => false;
 
 		/// <summary>Runs the click listener; false when the view has none.</summary>
 		public virtual bool performClick ()
@@ -112,6 +143,103 @@ namespace android.view {
 		public int getChildCount () => children.Count;
 		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 		public int indexOfChild (View child) => children.IndexOf (child);
+	}
+
+	/// <summary>A touch: its action and, for each finger down, its place (on the screen when made, in the view's coordinates once dispatched).</summary>
+	public sealed class MotionEvent : java.lang.Object {
+		public const int ACTION_DOWN = 0;
+		public const int ACTION_UP = 1;
+		public const int ACTION_MOVE = 2;
+		public const int ACTION_POINTER_DOWN = 5;
+		public const int ACTION_POINTER_UP = 6;
+		public const int ACTION_MASK = 0xff;
+		public const int ACTION_POINTER_INDEX_SHIFT = 8;
+
+		public sealed class PointerCoords : java.lang.Object {
+			public float x, y;
+			public PointerCoords () {}
+		}
+
+		long downTime, eventTime;
+		int action;
+		float [] xs, ys;
+		float offsetX, offsetY;
+
+		MotionEvent () {}
+
+		public static MotionEvent obtain (long downTime, long eventTime, int action, float x, float y, int metaState) =>
+			new MotionEvent { downTime = downTime, eventTime = eventTime, action = action, xs = new [] { x }, ys = new [] { y } };
+
+		public static MotionEvent obtain (long downTime, long eventTime, int action, int pointerCount, int [] pointerIds, PointerCoords [] pointerCoords, int metaState, float xPrecision, float yPrecision, int deviceId, int edgeFlags, int source, int flags)
+		{
+			var e = new MotionEvent { downTime = downTime, eventTime = eventTime, action = action, xs = new float [pointerCount], ys = new float [pointerCount] };
+			for (int i = 0; i < pointerCount; i++) {
+				e.xs [i] = pointerCoords [i].x;
+				e.ys [i] = pointerCoords [i].y;
+			}
+			return e;
+		}
+
+		public static MotionEvent obtain (MotionEvent other) => (MotionEvent) other.MemberwiseClone ();
+
+		public int getActionMasked () => action & ACTION_MASK;
+		public long getEventTime () => eventTime;
+		public int getPointerCount () => xs.Length;
+		public float getX () => getX (0);
+		public float getY () => getY (0);
+		public float getX (int pointerIndex) => xs [pointerIndex] + offsetX;
+		public float getY (int pointerIndex) => ys [pointerIndex] + offsetY;
+		/// <summary>The first finger's place on the screen.</summary>
+		public float getRawX () => xs [0];
+		public float getRawY () => ys [0];
+
+		public void offsetLocation (float deltaX, float deltaY)
+		{
+			offsetX += deltaX;
+			offsetY += deltaY;
+		}
+	}
+
+	/// <summary>A key press or release, or (ACTION_MULTIPLE) a string of characters typed at once.</summary>
+	public class KeyEvent : java.lang.Object {
+		public const int ACTION_DOWN = 0;
+		public const int ACTION_UP = 1;
+		public const int ACTION_MULTIPLE = 2;
+		public const int KEYCODE_UNKNOWN = 0;
+		public const int KEYCODE_0 = 7;
+		public const int KEYCODE_A = 29;
+		public const int KEYCODE_SPACE = 62;
+		public const int KEYCODE_DEL = 67;
+
+		readonly int action, keyCode;
+		readonly string characters;
+
+		public KeyEvent (int action, int code)
+		{
+			this.action = action;
+			keyCode = code;
+		}
+
+		public KeyEvent (long time, string characters, int deviceId, int flags)
+		{
+			action = ACTION_MULTIPLE;
+			keyCode = KEYCODE_UNKNOWN;
+			this.characters = characters;
+		}
+
+		public int getAction () => action;
+		public int getKeyCode () => keyCode;
+		public string getCharacters () => characters;
+
+		/// <summary>The character the key types: a lower-case letter, a digit or a space; 0 for any other key.</summary>
+		public int getUnicodeChar ()
+		{
+			if (keyCode >= KEYCODE_A && keyCode < KEYCODE_A + 26)
+				return 'a' + keyCode - KEYCODE_A;
+			if (keyCode >= KEYCODE_0 && keyCode < KEYCODE_0 + 10)
+				return '0' + keyCode - KEYCODE_0;
+			return keyCode == KEYCODE_SPACE ? ' ' : 0;
+		}
 	}
 
 	/// <summary>An activity's window: its decor view holds the content.</summary>

@@ -31,6 +31,16 @@ namespace com.telerik.testingextension {
 	static class Services {
 		public static void Map (DependencyProvider provider)
 		{
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ElementAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ElementAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.TextAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.TextAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ToggleAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ToggleAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.SelectAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.SelectAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.DateAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.DateAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.NumberValueAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.NumberValueAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ScrollAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.ScrollAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.PropertyAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.PropertyAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.GestureAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.GestureAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.MotionEventAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.MotionEventAutomationImpl)));
 		}
 	}
 

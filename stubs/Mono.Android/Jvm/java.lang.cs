@@ -36,6 +36,7 @@ namespace java.lang {
 		public bool isAssignableFrom (Class other) => Vm.IsAssignable (other, this);
 		public bool isInstance (object o) => o != null && Vm.IsAssignable (Vm.ClassOf (o), this);
 		public object newInstance () => Vm.New (this, "()V");
+		public object cast (object o) => o == null || isInstance (o) ? o : throw new ClassCastException ("Cannot cast " + Vm.ClassOf (o).getName () + " to " + getName ());
 		public override string ToString () => (type.IsInterface ? "interface " : "class ") + getName ();
 	}
 
@@ -52,6 +53,13 @@ namespace java.lang {
 		public override bool Equals (object o) => o is Integer i && i.value == value;
 		public override int GetHashCode () => value;
 		public override string ToString () => value.ToString ();
+	}
+
+	public sealed class Boolean : Object {
+		readonly bool value;
+		public Boolean (bool value) { this.value = value; }
+		public bool booleanValue () => value;
+		public override string ToString () => value ? "true" : "false";
 	}
 
 	public interface Runnable {
@@ -97,6 +105,10 @@ namespace java.lang {
 
 	public class IllegalArgumentException : RuntimeException {
 		public IllegalArgumentException (string message) : base (message) {}
+	}
+
+	public class ClassCastException : RuntimeException {
+		public ClassCastException (string message) : base (message) {}
 	}
 
 	public class IllegalStateException : RuntimeException {
