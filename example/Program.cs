@@ -3,6 +3,7 @@ using Android.App;
 using Android.Runtime;
 using Com.Telerik.Testing;
 using Com.Telerik.Testing.Api;
+using Com.Telerik.Testing.Api.Automation;
 using Com.Telerik.Testing.Api.Query;
 using Com.Telerik.Testing.Api.Query.Clauses;
 using Com.Telerik.Testing.Executionagent.Provider;
@@ -18,6 +19,7 @@ static class Program {
 		var provider = StartHost (screen);
 		Provider (provider);
 		Queries (screen, provider);
+		Automation (screen, provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -86,6 +88,48 @@ static class Program {
 		} catch (ControlNotFoundException e) {
 			Console.WriteLine ("query by id missing:     " + e.GetType ().Name + ": " + e.Message + " (its query has " + e.Query.QueryLinks.Count + " link)");
 		}
+	}
+
+	/// <summary>The app's button: a click renames it.</summary>
+	class Rename : java.lang.Object, android.view.View.OnClickListener {
+		public void onClick (android.view.View v) => ((android.widget.TextView) v).setText ("Tapped");
+	}
+
+	/// <summary>The app shows panel { name, agree, ok, list { 10 rows } }; the automation services act on it and read it back.</summary>
+	static void Automation (android.app.Activity screen, IDependencyProvider provider)
+	{
+		int top = 0;
+		T Add<T> (android.view.ViewGroup parent, T view, string id, int height, int width = 1080) where T : android.view.View
+		{
+			view.setId (android.content.res.Resources.getSystem ().id (id));
+			view.layout (0, top, width, top += height);
+			parent.addView (view);
+			return view;
+		}
+		var panel = new android.widget.LinearLayout (screen);
+		Add (panel, new android.widget.EditText (screen), "name", 100);
+		Add (panel, new android.widget.CheckBox (screen), "agree", 100);
+		Add (panel, new android.widget.Button (screen), "ok", 100, 300).setOnClickListener (new Rename ());
+		var list = Add (panel, new android.widget.ListView (screen), "list", 400);
+		for (top = 0; top < 1000;)
+			Add (list, new android.widget.TextView (screen), "row" + top / 100, 100);
+		screen.setContentView (panel);
+
+		Query Id (string id) => new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName (id));
+		T Service<T> () where T : class, IJavaObject => provider.Get (Java.Lang.Class.FromType (typeof (T))).JavaCast<T> ();
+		var property = Service<IPropertyAutomation> ();
+		var gestures = Service<IGestureAutomation> ();
+		Service<ITextAutomation> ().SetText (Id ("name"), "Ann");
+		Console.WriteLine ("set text, read back:      " + property.GetPropertyValue (Id ("name"), "text"));
+		Service<IToggleAutomation> ().SetChecked (Id ("agree"), true);
+		Console.WriteLine ("ticked, checked reads:    " + property.GetPropertyValue (Id ("agree"), "checked"));
+		var ok = Id ("ok").EvaluateQuery ();
+		gestures.Tap (ok);
+		Console.WriteLine ("tapped, button text:      " + property.GetPropertyValue (ok, "text", null));
+		var center = gestures.GetCenterOfControl (ok);
+		Console.WriteLine ("button centre:            " + center.X + ", " + center.Y);
+		gestures.Swipe (Id ("list").EvaluateQuery (), GestureAutomationSwipeDirection.Up);
+		Console.WriteLine ("swiped list up, scrollY:  " + property.GetPropertyValue (Id ("list"), "scrollY"));
 	}
 
 	static void CacheFiles ()
