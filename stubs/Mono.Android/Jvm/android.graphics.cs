@@ -18,4 +18,14 @@ namespace android.graphics {
 
 		public override string ToString () => FormattableString.Invariant ($"RectF({left}, {top}, {right}, {bottom})");
 	}
+
+	/// <summary>A point with float coordinates.</summary>
+	public class PointF : java.lang.Object {
+		public float x, y;
+		public PointF (float x, float y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+	}
 }

@@ -77,6 +77,7 @@ namespace java.lang {
 
 		static string Parameters (Class [] types) => "(" + string.Concat (types.Select (t => t.name.StartsWith ("[") ? t.name : "L" + t.name + ";")) + ")";
 
+		public object cast (object o) => o == null || isInstance (o) ? o : throw new ClassCastException ("Cannot cast " + Vm.ClassOf (o).getName () + " to " + getName ());
 		public override string ToString () => (type.IsInterface ? "interface " : "class ") + getName ();
 	}
 
@@ -98,6 +99,7 @@ namespace java.lang {
 	public sealed class Boolean : Object {
 		readonly bool value;
 		public Boolean (bool value) { this.value = value; }
+		public bool booleanValue () => value;
 		public override string ToString () => value ? "true" : "false";
 	}
 
@@ -182,6 +184,10 @@ namespace java.lang {
 
 	public class IllegalArgumentException : RuntimeException {
 		public IllegalArgumentException (string message) : base (message) {}
+	}
+
+	public class ClassCastException : RuntimeException {
+		public ClassCastException (string message) : base (message) {}
 	}
 
 	public class IllegalStateException : RuntimeException {

@@ -5,9 +5,10 @@ using System.Text.Json.Nodes;
 namespace org.json {
 
 	public class JSONObject : java.lang.Object {
-		readonly JsonObject values = new JsonObject ();
+		readonly JsonObject values;
 
-		public JSONObject () {}
+		public JSONObject () { values = new JsonObject (); }
+		public JSONObject (string json) { values = JsonNode.Parse (json).AsObject (); }
 
 		public JSONObject put (string name, object value)
 		{
