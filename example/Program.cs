@@ -3,6 +3,7 @@ using Android.App;
 using Android.Runtime;
 using Com.Telerik.Testing;
 using Com.Telerik.Testing.Api;
+using Com.Telerik.Testing.Api.Automation;
 using Com.Telerik.Testing.Api.Query;
 using Com.Telerik.Testing.Api.Query.Clauses;
 using Com.Telerik.Testing.Executionagent.Provider;
@@ -19,6 +20,7 @@ static class Program {
 		Provider (provider);
 		Queries (screen, provider);
 		Activities (provider);
+		WebViews (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -54,6 +56,34 @@ static class Program {
 		Console.WriteLine ("screenshot:            " + watcher.ScreenshotOfCurrentActivity.TrimEnd ().Replace ("\n", "\n                       "));
 		android.app.Application.current.show (Screen ("Second", "ok"));
 		watcher.StopWatching ();
+	}
+
+	class PreparedListener : Java.Lang.Object, IPrepareWebViewListener {
+		public void OnWebViewPrepared (Android.Webkit.WebView p0) => Console.WriteLine ("web view prepared:     the C# listener was told of " + p0.GetType ().Name + " '" + ViewOps.GetIdName (p0) + "'");
+	}
+
+	/// <summary>The app shows a web view whose page has a small script; the web automation evaluates expressions in it.</summary>
+	static void WebViews (IDependencyProvider provider)
+	{
+		var screen = new android.app.Activity ("Shop");
+		var page = new android.webkit.WebView (screen);
+		page.setId (android.content.res.Resources.getSystem ().id ("page"));
+		page.loadData ("<html><body><script>var prices = [3, 4.5, 12];\nfunction total () { return prices.reduce ((a, b) => a + b, 0); }</script></body></html>", "text/html", "utf-8");
+		screen.setContentView (page);
+		android.app.Application.current.show (screen);
+
+		var web = provider.Get (Java.Lang.Class.FromType (typeof (IWebAutomation))).JavaCast<IWebAutomation> ();
+		var webView = WebView.CreateWithFindable (provider, new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName ("page")));
+		var wrapper = webView.JavaCast<IWebAutomationWebViewWrapper> ();
+		Console.WriteLine ("web prices.length:     " + web.EvaluateJavascript (wrapper, "prices.length"));
+		Console.WriteLine ("web total ():          " + web.EvaluateJavascript (wrapper, "total ()"));
+		try {
+			web.EvaluateJavascript (wrapper, "discount ()");
+		} catch (JavascriptException e) {
+			Console.WriteLine ("web discount ():       " + e.GetType ().Name + ": " + e.Message);
+		}
+		provider.GetSingleton (Java.Lang.Class.FromType (typeof (IApplication))).JavaCast<IApplicationInternal> ().AddPrepareWebviewListener (new PreparedListener ());
+		WebView.PrepareWebView (provider, webView.NativeControl);
 	}
 
 	class Greeter : Java.Lang.Object {

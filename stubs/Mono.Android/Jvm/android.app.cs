@@ -10,6 +10,7 @@ namespace android.app {
 		public static readonly Application current = new Application ();
 
 		readonly ContentResolver resolver = new ContentResolver ();
+		readonly android.content.pm.ApplicationInfo applicationInfo = new android.content.pm.ApplicationInfo ();
 		/// <summary>The activity the device shows.</summary>
 		public Activity currentActivity;
 		/// <summary>The instrumentation the device started last.</summary>
@@ -21,6 +22,7 @@ namespace android.app {
 		}
 
 		public override ContentResolver getContentResolver () => resolver;
+		public override android.content.pm.ApplicationInfo getApplicationInfo () => applicationInfo;
 
 		public void registerActivityLifecycleCallbacks (ActivityLifecycleCallbacks callback)
 		{

@@ -7,6 +7,7 @@ namespace android.content {
 	public abstract class Context : java.lang.Object {
 		public abstract ContentResolver getContentResolver ();
 		public Context getApplicationContext () => android.app.Application.current;
+		public virtual android.content.pm.ApplicationInfo getApplicationInfo () => getApplicationContext ().getApplicationInfo ();
 
 		/// <summary>Creates the named instrumentation and runs its start, as the device does for an instrumented app.</summary>
 		public bool startInstrumentation (ComponentName className, string profileFile, android.os.Bundle arguments)

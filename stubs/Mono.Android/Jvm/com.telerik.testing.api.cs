@@ -29,6 +29,12 @@ namespace com.telerik.testing.api {
 
 		public ControlNotFoundException (string message, global::com.telerik.testing.api.query.Query query) : base (message) { this.query = query; }
 	}
+
+	public class UnsupportedControlException : java.lang.Exception {
+		public global::com.telerik.testing.api.query.Query query;
+
+		public UnsupportedControlException (string message, global::com.telerik.testing.api.query.Query query) : base (message) { this.query = query; }
+	}
 }
 
 // ---- The app and its activities: Application, Activity, NavHashGenerator, ActivityWatcher and its listeners.
@@ -54,8 +60,9 @@ namespace com.telerik.testing.api {
 		void setInstrumentation (android.app.Instrumentation instrumentation);
 	}
 
-	/// <summary>Told when a web view is prepared; the web-view job gives it its method and calls it.</summary>
+	/// <summary>Told of each web view that the host has prepared.</summary>
 	public interface PrepareWebViewListener {
+		void onWebViewPrepared (android.webkit.WebView webView);
 	}
 
 	public interface NavHashGenerator {
@@ -215,5 +222,144 @@ namespace com.telerik.testing.api {
 			foreach (var listener in told)
 				listener.onActivityChange (this, activity);
 		}
+	}
+}
+
+// ---- Web views: the WebView wrapper and its builder, the JavaScript callbacks and the script's exception.
+namespace com.telerik.testing.api {
+
+	/// <summary>A web view the library drives: runs script in its page.</summary>
+	public abstract class WebViewBase : java.lang.Object, global::com.telerik.testing.api.automation.WebAutomation.WebViewWrapper {
+		public abstract string evaluateJavascript (string script);
+	}
+
+	/// <summary>
+	/// The library's wrapper of an Android WebView. Where an app's web-view automation extension takes the view's kind,
+	/// the extension's own wrapper runs the script.
+	/// </summary>
+	public class WebView : WebViewBase {
+		readonly android.webkit.WebView nativeControl;
+		readonly global::com.telerik.testing.api.automation.WebAutomation.WebViewWrapper extensionWrapper;
+
+		WebView (android.webkit.WebView nativeControl, global::com.telerik.testing.api.automation.WebAutomation.WebViewWrapper extensionWrapper)
+		{
+			this.nativeControl = nativeControl;
+			this.extensionWrapper = extensionWrapper;
+		}
+
+		public virtual android.webkit.WebView getNativeControl () => nativeControl;
+
+		/// <summary>The script's value in the page (a string as it is, any other value as JSON, null for undefined); a script that throws raises JavascriptException.</summary>
+		public override string evaluateJavascript (string script)
+		{
+			if (extensionWrapper != null)
+				return extensionWrapper.evaluateJavascript (script);
+			var callback = new JavaScriptRecCallback ();
+			getNativeControl ().evaluateJavascript ("(function () { try { var v = (0, eval) (" + System.Text.Json.JsonSerializer.Serialize (script)
+				+ "); return { value: typeof v === 'string' ? v : JSON.stringify (v) }; } catch (e) { return { error: String (e) }; } }) ()", callback);
+			using var reply = System.Text.Json.JsonDocument.Parse (callback.value);
+			if (reply.RootElement.TryGetProperty ("error", out var error))
+				throw JavascriptException.createWithMessage (error.GetString ());
+			return reply.RootElement.TryGetProperty ("value", out var value) ? value.GetString () : null;
+		}
+
+		public static WebView createWithFindable (DependencyProvider provider, global::com.telerik.testing.api.query.Query query) => new BuilderImpl (provider).createWithFindable (query);
+
+		public static WebView createWithIdentifier (DependencyProvider provider, string id) => new BuilderImpl (provider).createWithIdentifier (id);
+
+		/// <summary>The Android WebView that has the id name, or else that the query finds.</summary>
+		public static android.webkit.WebView getNativeControl (DependencyProvider provider, string id, global::com.telerik.testing.api.query.Query query)
+		{
+			View view;
+			if (id != null) {
+				view = android.app.Application.current.currentActivity.findViewById (android.content.res.Resources.getSystem ().getIdentifier (id, "id", null));
+				if (view == null)
+					throw new ControlNotFoundException ("No view has the id " + id, query);
+			} else
+				view = query.evaluateQuery ();
+			if (view is android.webkit.WebView webView)
+				return webView;
+			throw new UnsupportedControlException (Vm.ClassOf (view).getName () + " is not a web view", query);
+		}
+
+		/// <summary>Lets the app's prepare extension for the view's kind prepare it, then tells the app's listeners.</summary>
+		public static void prepareWebView (DependencyProvider provider, android.webkit.WebView webView)
+		{
+			var extensions = (global::com.telerik.extensibility.PrepareWebViewExtensionManager) provider.getSingleton (Vm.ClassForType (typeof (global::com.telerik.extensibility.PrepareWebViewExtensionManager)));
+			extensions.getExtensionForView (webView)?.prepareWebView (webView);
+			var app = (ApplicationImpl) provider.getSingleton (Vm.ClassForType (typeof (Application)));
+			PrepareWebViewListener [] told;
+			lock (app.prepareWebViewListeners)
+				told = app.prepareWebViewListeners.ToArray ();
+			foreach (var listener in told)
+				listener.onWebViewPrepared (webView);
+		}
+
+		public interface Builder {
+			WebView createWithFindable (global::com.telerik.testing.api.query.Query query);
+			WebView createWithIdentifier (string id);
+		}
+
+		/// <summary>Wraps the Android WebView found; the app's automation extension for its kind, if any, makes the wrapper that runs its script.</summary>
+		public class BuilderImpl : java.lang.Object, Builder {
+			readonly DependencyProvider provider;
+
+			public BuilderImpl (DependencyProvider provider) { this.provider = provider; }
+
+			global::com.telerik.extensibility.WebViewAutomationExtension ExtensionFor (View view) =>
+				((global::com.telerik.extensibility.WebViewAutomationExtensionManager) provider.getSingleton (Vm.ClassForType (typeof (global::com.telerik.extensibility.WebViewAutomationExtensionManager)))).getExtensionForView (view);
+
+			public virtual WebView createWithFindable (global::com.telerik.testing.api.query.Query query)
+			{
+				var view = getNativeControl (provider, null, query);
+				return new WebView (view, ExtensionFor (view)?.createWithFindable (query));
+			}
+
+			public virtual WebView createWithIdentifier (string id)
+			{
+				var view = getNativeControl (provider, id, null);
+				return new WebView (view, ExtensionFor (view)?.createWithIdentifier (id));
+			}
+		}
+	}
+
+	/// <summary>Receives the value of a script that a web view ran.</summary>
+	public class JavaScriptRecCallback : java.lang.Object, android.webkit.ValueCallback {
+		public string value;
+
+		public JavaScriptRecCallback () {}
+
+		public void onReceiveValue (object value) => this.value = (string) value;
+	}
+
+	/// <summary>The host's JavaScript callbacks, by id.</summary>
+	public class JavaScriptCallBackList : java.lang.Object {
+		static readonly Dictionary<string, JavaScriptRecCallback> callbacks = new Dictionary<string, JavaScriptRecCallback> ();
+
+		public JavaScriptCallBackList () {}
+
+		public static void add (string id, JavaScriptRecCallback callback)
+		{
+			lock (callbacks)
+				callbacks [id] = callback;
+		}
+
+		public static JavaScriptRecCallback get (string id)
+		{
+			lock (callbacks)
+				return callbacks.TryGetValue (id, out var callback) ? callback : null;
+		}
+
+		public static int size ()
+		{
+			lock (callbacks)
+				return callbacks.Count;
+		}
+	}
+
+	public class JavascriptException : java.lang.Exception {
+		JavascriptException (string message) : base (message) {}
+
+		public static JavascriptException createWithMessage (string message) => new JavascriptException (message);
 	}
 }

@@ -19,6 +19,7 @@ namespace com.telerik.testingextension {
 			Services.Map (provider);
 			com.telerik.extensibility.PluginDependencies.initializeDependencyProvider (provider);
 			com.telerik.testingrecorder.PluginDependencies.initializeDependencyProvider (provider);
+			((com.telerik.extensibility.PrepareWebViewExtensionManager) provider.getSingleton (Jvm.Vm.ClassForType (typeof (com.telerik.extensibility.PrepareWebViewExtensionManager)))).setInstrumentation (this);
 			automationManager = new AutomationManager (provider);
 			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (AutomationManager)), new DependencyProviderImpl.Instance (automationManager));
 			automationManager.Instrument_OnCreate (arguments, this);
@@ -33,6 +34,7 @@ namespace com.telerik.testingextension {
 		{
 			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.Application)), new DependencyProviderImpl.Instance (new com.telerik.testing.api.ApplicationImpl ()));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGenerator)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGeneratorImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.WebAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.WebAutomationImpl)));
 		}
 	}
 
