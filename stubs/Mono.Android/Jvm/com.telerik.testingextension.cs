@@ -27,6 +27,7 @@ namespace com.telerik.testingextension {
 			Services.Map (provider);
 			com.telerik.extensibility.PluginDependencies.initializeDependencyProvider (provider);
 			com.telerik.testingrecorder.PluginDependencies.initializeDependencyProvider (provider);
+			((com.telerik.extensibility.PrepareWebViewExtensionManager) provider.getSingleton (Jvm.Vm.ClassForType (typeof (com.telerik.extensibility.PrepareWebViewExtensionManager)))).setInstrumentation (this);
 			automationManager = new AutomationManager (provider);
 			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (AutomationManager)), new DependencyProviderImpl.Instance (automationManager));
 			automationManager.Instrument_OnCreate (arguments, this);
@@ -56,6 +57,7 @@ namespace com.telerik.testingextension {
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.PropertyAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.PropertyAutomationImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.GestureAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.GestureAutomationImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.MotionEventAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.MotionEventAutomationImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.WebAutomation)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.automation.WebAutomationImpl)));
 		}
 	}
 
