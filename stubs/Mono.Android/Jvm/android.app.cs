@@ -91,6 +91,21 @@ namespace android.app {
 		[Jvm.Jni ("(Ljava/lang/CharSequence;)V")]
 		public void setTitle (string title) => this.title = title;
 		public Application getApplication () => Application.current;
+
+		bool finishing;
+		/// <summary>Closes the activity.</summary>
+		public void finish () => finishing = true;
+		public bool isFinishing () => finishing;
+
+		/// <summary>A key the activity gets: Back, once released, closes it.</summary>
+		public bool dispatchKeyEvent (android.view.KeyEvent e)
+		{
+			if (e.getKeyCode () != android.view.KeyEvent.KEYCODE_BACK)
+				return false;
+			if (e.getAction () == android.view.KeyEvent.ACTION_UP)
+				finish ();
+			return true;
+		}
 	}
 
 	public class Instrumentation : java.lang.Object {
@@ -102,5 +117,16 @@ namespace android.app {
 
 		/// <summary>Starts the instrumentation's run; on a device this is a thread of its own.</summary>
 		public void start () => onStart ();
+
+		/// <summary>Whether the run has ended.</summary>
+		public bool finished;
+		public void finish (int resultCode, Bundle results) => finished = true;
+
+		/// <summary>Presses and releases the key on the current activity.</summary>
+		public void sendKeyDownUpSync (int key)
+		{
+			Application.current.currentActivity.dispatchKeyEvent (new android.view.KeyEvent (android.view.KeyEvent.ACTION_DOWN, key));
+			Application.current.currentActivity.dispatchKeyEvent (new android.view.KeyEvent (android.view.KeyEvent.ACTION_UP, key));
+		}
 	}
 }

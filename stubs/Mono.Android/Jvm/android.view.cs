@@ -206,6 +206,7 @@ namespace android.view {
 		public const int ACTION_UP = 1;
 		public const int ACTION_MULTIPLE = 2;
 		public const int KEYCODE_UNKNOWN = 0;
+		public const int KEYCODE_BACK = 4;
 		public const int KEYCODE_0 = 7;
 		public const int KEYCODE_A = 29;
 		public const int KEYCODE_SPACE = 62;
