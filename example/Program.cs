@@ -23,6 +23,7 @@ static class Program {
 		Activities (provider);
 		Utilities (provider);
 		Commands (provider);
+		BuiltInCommands (provider);
 		WebViews (provider);
 	}
 
@@ -196,6 +197,38 @@ static class Program {
 		var mapping = provider.GetSingleton (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingextension.Automation.DescriptorMappingService))).JavaCast<Com.Telerik.Testingextension.Automation.DescriptorMappingService> ();
 		mapping.Add (Java.Lang.Class.FromType (typeof (ShoutingSetText)));
 		Send ("settext", "{\"query\":" + query + ",\"text\":\"hello\"}");
+	}
+
+	/// <summary>The runner taps the app's button, ticks its box and reads the box's state, each by a built-in command.</summary>
+	static void BuiltInCommands (IDependencyProvider provider)
+	{
+		var screen = new android.app.Activity ("Settings");
+		var panel = new android.widget.LinearLayout (screen);
+		var button = new android.widget.Button (screen);
+		var box = new android.widget.CheckBox (screen);
+		button.setId (android.content.res.Resources.getSystem ().id ("apply"));
+		box.setId (android.content.res.Resources.getSystem ().id ("wifi"));
+		button.setText ("Apply");
+		button.setOnClickListener (new Rename ());
+		button.layout (0, 0, 1080, 100);
+		box.layout (0, 100, 1080, 200);
+		panel.addView (button);
+		panel.addView (box);
+		screen.setContentView (panel);
+		android.app.Application.current.show (screen);
+
+		var runner = new Jvm.Runner ();
+		var manager = provider.GetSingleton (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingextension.AutomationManager))).JavaCast<Com.Telerik.Testingextension.AutomationManager> ();
+		string Query (string id) => "{\"class\":\"com.telerik.testing.api.query.Query\",\"queryLinks\":[{\"class\":\"com.telerik.testing.api.query.QueryLink\",\"clauses\":[{\"class\":\"com.telerik.testing.api.query.clauses.IdClause\",\"expectedIdName\":\"" + id + "\"}]}]}";
+		void Send (string command, string id, string parameters)
+		{
+			manager.SendLocalMessage (Java.Lang.Object.GetObject<Android.OS.Message> (Jvm.Vm.NewRef (runner.Command (command, "{\"query\":" + Query (id) + parameters + "}")), JniHandleOwnership.TransferLocalRef));
+			Console.WriteLine ((command + ":").PadRight (23) + runner.Reply ());
+		}
+		Send ("tap", "apply", "");
+		Send ("toggle", "wifi", ",\"checked\":true");
+		Send ("getpropertyvalue", "wifi", ",\"property\":\"checked\"");
+		Console.WriteLine ("the screen shows:      button \"" + button.getText () + "\", box " + (box.isChecked () ? "ticked" : "clear"));
 	}
 
 	/// <summary>The app's button: a click renames it.</summary>
