@@ -25,6 +25,7 @@ static class Program {
 		Commands (provider);
 		BuiltInCommands (provider);
 		WebViews (provider);
+		Recording (provider);
 	}
 
 	/// <summary>The host's part: shows the app's screen, starts the instrumentation as Android does and hands the app its provider.</summary>
@@ -282,5 +283,46 @@ static class Program {
 		Console.WriteLine ("cache recording: " + CacheFileHelper.Read (resolver, CacheFileHelper.CacheId.Recording));
 		foreach (var uri in new [] { CacheFileContract.ContentUriDefault, CacheFileContract.ContentUriResult, CacheFileContract.ContentUriImage, CacheFileContract.ContentUriRecording })
 			Console.WriteLine ("cache uri:       " + uri);
+	}
+
+	class PrintedSteps : Java.Lang.Object, Com.Telerik.Testingrecorder.Translators.ITranslatorCallback {
+		public void RecordDescriptor (Org.Json.JSONObject p0, string p1) => Console.WriteLine ("recorded:              " + p0);
+	}
+
+	/// <summary>The host's input layer turns a finger down and up on the view into a gesture event.</summary>
+	static Com.Telerik.Testingrecorder.Gestures.GestureEvent Touch (android.view.View view)
+	{
+		var e = new Com.Telerik.Testingrecorder.Gestures.GestureEvent (Java.Lang.Object.GetObject<Android.Views.View> (Jvm.Vm.NewRef (view), JniHandleOwnership.TransferLocalRef), null, "screen", 1080, 1920) { PointerCount = 1, Duration = 80 };
+		e.Touches = new System.Collections.Generic.List<Com.Telerik.Testingrecorder.Gestures.GestureTouch> {
+			new Com.Telerik.Testingrecorder.Gestures.GestureTouch (0, new [] { new Com.Telerik.Testingrecorder.Gestures.PointerTouch (5, 5, 0) }, 0),
+			new Com.Telerik.Testingrecorder.Gestures.GestureTouch (80, new [] { new Com.Telerik.Testingrecorder.Gestures.PointerTouch (5, 5, 0) }, 1),
+		};
+		return e;
+	}
+
+	static void Recording (IDependencyProvider provider)
+	{
+		var form = new android.app.Activity ("Sign in");
+		var layout = new android.widget.LinearLayout (form);
+		var button = new android.widget.Button (form);
+		button.setId (android.content.res.Resources.getSystem ().id ("signin"));
+		var field = new android.widget.EditText (form);
+		field.setId (android.content.res.Resources.getSystem ().id ("user"));
+		layout.addView (button);
+		layout.addView (field);
+		form.setContentView (layout);
+		android.app.Application.current.show (form);
+
+		var manager = provider.GetSingleton (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingrecorder.ITranslationManager))).JavaCast<Com.Telerik.Testingrecorder.ITranslationManager> ();
+		manager.SetCallback (new PrintedSteps ());
+		var recorder = provider.Get (Java.Lang.Class.FromType (typeof (Com.Telerik.Testingrecorder.IRecorder))).JavaCast<Com.Telerik.Testingrecorder.IRecorder> ();
+		recorder.Start ("sign in");
+		manager.TranslateFinishGestureEvent (Touch (button));
+		manager.TranslateFinishGestureEvent (Touch (field));
+		field.setText ("ann");
+		var key = new android.view.KeyEvent (android.view.KeyEvent.ACTION_UP, android.view.KeyEvent.KEYCODE_A + 'n' - 'a');
+		manager.TranslateKeyUpEvent (new Com.Telerik.Testingrecorder.Gestures.KeyPressEvent (Java.Lang.Object.GetObject<Android.Views.KeyEvent> (Jvm.Vm.NewRef (key), JniHandleOwnership.TransferLocalRef)));
+		recorder.Stop ("sign in");
+		Console.WriteLine ("recording in cache:    " + CacheFileHelper.Read (Application.Context.ContentResolver, CacheFileHelper.CacheId.Recording));
 	}
 }

@@ -1,4 +1,6 @@
-// Stand-in: the bound library's recorder package com.telerik.testingrecorder.gestures: a recorded gesture's touches, as the in-process Java VM runs them.
+// Stand-in: the bound library's recorder package com.telerik.testingrecorder.gestures: recorded gestures and key presses, as the in-process Java VM runs them.
+using android.view;
+using com.telerik.testing.api.query;
 using com.telerik.testing.serialization;
 
 namespace com.telerik.testingrecorder.gestures {
@@ -60,5 +62,32 @@ namespace com.telerik.testingrecorder.gestures {
 			y = coder.decodeFloat ("y");
 			pointerId = coder.decodeInt ("pointerId");
 		}
+	}
+
+	/// <summary>A gesture on a view: the view and its query, the screen's nav hash and the display's size, and its touches.</summary>
+	public class GestureEvent : java.lang.Object {
+		public View view;
+		public Query query;
+		public string navHash;
+		public int displayWidth;
+		public int displayHeight;
+		public int pointerCount;
+		public long duration;
+		public java.util.ArrayList touches = new java.util.ArrayList ();
+
+		public GestureEvent (View view, Query query, string navHash, int displayWidth, int displayHeight)
+		{
+			this.view = view;
+			this.query = query;
+			this.navHash = navHash;
+			this.displayWidth = displayWidth;
+			this.displayHeight = displayHeight;
+		}
+	}
+
+	public class KeyPressEvent : java.lang.Object {
+		public KeyEvent @event;
+
+		public KeyPressEvent (KeyEvent @event) { this.@event = @event; }
 	}
 }
