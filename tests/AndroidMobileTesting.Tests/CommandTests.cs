@@ -33,6 +33,13 @@ namespace AndroidMobileTesting.Tests {
 			public void ReportResult (Result p0) => Reported = p0;
 		}
 
+		class CodedClause : Java.Lang.Object, IQueryClause {
+			public int Encoded;
+			public bool MatchesView (IViewCrawler crawler) => false;
+			public void EncodeWithJsonCoder (JSONCoder coder) => Encoded++;
+			public void InitWithJsonCoder (JSONCoder coder) {}
+		}
+
 		static android.widget.EditText field;
 
 		static IDependencyProvider Start ()
@@ -106,6 +113,13 @@ namespace AndroidMobileTesting.Tests {
 			var written = Coder ("{}");
 			descriptor.EncodeWithJsonCoder (written);
 			Assert.Equal (json, written.ToString ());
+
+			var clause = new CodedClause ();
+			descriptor.SetJsonQuery (new Query (provider).AppendQueryLinkWithClause (clause));
+			var coded = Coder ("{}");
+			descriptor.EncodeWithJsonCoder (coded);
+			Assert.Equal (1, clause.Encoded);
+			Assert.Contains ("CommandTests_CodedClause", coded.ToString ());
 		}
 
 		[Fact]
