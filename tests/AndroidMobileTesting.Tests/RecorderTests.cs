@@ -21,6 +21,7 @@ namespace AndroidMobileTesting.Tests {
 		/// <summary>A C# translator: a long press reports a tap on the control it pressed.</summary>
 		class LongPressTranslator : TranslatorBase {
 			public bool Initialized;
+			public Com.Telerik.Testing.Api.IncompleteWrapperException Missing;
 			protected override void OnInitialized () => Initialized = DependencyProvider != null;
 
 			public override bool HandleGestureFinish (GestureEvent p0)
@@ -31,6 +32,7 @@ namespace AndroidMobileTesting.Tests {
 				var tap = new TapDescriptor (DependencyProvider);
 				tap.SetJsonQuery (BuildQueryForView (button));
 				ReportDescriptor (tap, GenerateNavHash () + " text=" + ReadPrivateField (button, "text"));
+				Missing = Assert.Throws<Com.Telerik.Testing.Api.IncompleteWrapperException> (() => ReadPrivateField (button, "mNoSuchField"));
 				return true;
 			}
 		}
@@ -129,6 +131,8 @@ namespace AndroidMobileTesting.Tests {
 			Assert.True (translator.HandleGestureFinish (Touch (button, duration: 900)));
 			Assert.Contains ("\"expectedIdName\":\"ok\"", steps.Recorded [0]);
 			Assert.EndsWith (" text=OK", steps.Recorded [0]);
+			Assert.Equal ("mNoSuchField", translator.Missing.MethodName);
+			Assert.Equal ("android.widget.Button", translator.Missing.ClassName);
 
 			var taps = new TapTranslator ();
 			taps.Initialize (steps, provider);

@@ -73,8 +73,15 @@ namespace com.telerik.testingrecorder.translators {
 		protected virtual string generateNavHash () =>
 			((NavHashGenerator) dependencyProvider.get (Vm.ClassForType (typeof (NavHashGenerator)))).generate (android.app.Application.current.currentActivity);
 
-		protected virtual object readPrivateField (object o, string name) =>
-			((ReflectionUtils) dependencyProvider.get (Vm.ClassForType (typeof (ReflectionUtils)))).getDeclaredFieldValue (o, name);
+		/// <summary>A field the Android class keeps private; one it lacks is an IncompleteWrapperException naming the class and the field.</summary>
+		protected virtual object readPrivateField (object o, string name)
+		{
+			try {
+				return ((ReflectionUtils) dependencyProvider.get (Vm.ClassForType (typeof (ReflectionUtils)))).getDeclaredFieldValue (o, name);
+			} catch (NoSuchFieldException e) {
+				throw new IncompleteWrapperException ("No field " + name + " in " + Vm.ClassOf (o).getName (), e) { className = Vm.ClassOf (o).getName (), methodName = name };
+			}
+		}
 
 		/// <summary>Reports the descriptor's JSON, its command under "command", with the screen's nav hash.</summary>
 		protected virtual void reportDescriptor (Descriptor descriptor, string navHash)
