@@ -64,16 +64,8 @@ namespace Java.Interop {
 		public JniObjectReference PeerReference {
 			get {
 				if (reference == IntPtr.Zero)
-					reference = JniCall (() => Vm.NewRef (Class));
+					reference = Jni.Call (() => Vm.NewRef (Class));
 				return new JniObjectReference (reference);
-			}
-		}
-		internal static T JniCall<T> (Func<T> f)
-		{
-			try {
-				return f ();
-			} catch (java.lang.Throwable t) {
-				throw global::Java.Lang.Throwable.FromJava (t);
 			}
 		}
 	}
@@ -112,12 +104,12 @@ namespace Java.Interop {
 		internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
 		public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) =>
-			new JniObjectReference (JniType.JniCall (() => Vm.NewRef (Vm.Allocate (Vm.ClassForManaged (declaringType)))));
+			new JniObjectReference (Jni.Call (() => Vm.NewRef (Vm.Allocate (Vm.ClassForManaged (declaringType)))));
 
 		public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			var args = JniArgumentValue.ToArgs (constructorSignature, parameters);
-			JniType.JniCall (() => { Vm.Construct (JniPeerMembers.Target (self), constructorSignature, args); return 0; });
+			Jni.Call (() => { Vm.Construct (JniPeerMembers.Target (self), constructorSignature, args); return 0; });
 		}
 
 		/// <summary>
@@ -133,7 +125,7 @@ namespace Java.Interop {
 			while (Vm.RegisterOf (bound)?.DoNotGenerateAcw != true && bound != typeof (global::Java.Lang.Object) && bound != typeof (global::Java.Lang.Throwable))
 				bound = bound.BaseType;
 			var nonVirtual = !forceVirtual && bound != self.GetType ();
-			return JniType.JniCall (() => Vm.Invoke (nonVirtual ? Vm.ClassForManaged (bound) : Vm.ClassOf (target), target, name, sig, args, nonVirtual));
+			return Jni.Call (() => Vm.Invoke (nonVirtual ? Vm.ClassForManaged (bound) : Vm.ClassOf (target), target, name, sig, args, nonVirtual));
 		}
 
 		public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters, false);
@@ -162,7 +154,7 @@ namespace Java.Interop {
 		{
 			var (name, sig) = JniPeerMembers.Split (encodedMember);
 			var args = JniArgumentValue.ToArgs (sig, parameters);
-			return JniType.JniCall (() => Vm.Invoke (members.JniPeerType.Class, null, name, sig, args));
+			return Jni.Call (() => Vm.Invoke (members.JniPeerType.Class, null, name, sig, args));
 		}
 
 		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
@@ -179,10 +171,10 @@ namespace Java.Interop {
 		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
 
 		object Get (string encodedMember, IJavaPeerable self) =>
-			JniType.JniCall (() => Vm.GetField (members.JniPeerType.Class, JniPeerMembers.Target (self), JniPeerMembers.Split (encodedMember).name));
+			Jni.Call (() => Vm.GetField (members.JniPeerType.Class, JniPeerMembers.Target (self), JniPeerMembers.Split (encodedMember).name));
 
 		void Set (string encodedMember, IJavaPeerable self, object value) =>
-			JniType.JniCall (() => { Vm.SetField (members.JniPeerType.Class, JniPeerMembers.Target (self), JniPeerMembers.Split (encodedMember).name, value); return 0; });
+			Jni.Call (() => { Vm.SetField (members.JniPeerType.Class, JniPeerMembers.Target (self), JniPeerMembers.Split (encodedMember).name, value); return 0; });
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (Vm.NewRef (Get (encodedMember, self)));
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
@@ -203,9 +195,9 @@ namespace Java.Interop {
 		internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
 		public JniObjectReference GetObjectValue (string encodedMember) =>
-			new JniObjectReference (Vm.NewRef (JniType.JniCall (() => Vm.GetField (members.JniPeerType.Class, null, JniPeerMembers.Split (encodedMember).name))));
+			new JniObjectReference (Vm.NewRef (Jni.Call (() => Vm.GetField (members.JniPeerType.Class, null, JniPeerMembers.Split (encodedMember).name))));
 		public int GetInt32Value (string encodedMember) =>
-			(int) JniType.JniCall (() => Vm.GetField (members.JniPeerType.Class, null, JniPeerMembers.Split (encodedMember).name));
+			(int) Jni.Call (() => Vm.GetField (members.JniPeerType.Class, null, JniPeerMembers.Split (encodedMember).name));
 	}
 
 	/// <summary>The packages whose Java names each assembly's __TypeRegistrations maps to managed types.</summary>

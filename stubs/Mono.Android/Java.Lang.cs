@@ -18,9 +18,9 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				return;
-			var o = JniType.JniCall (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
+			var o = Jni.Call (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
 			Bind (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-			JniType.JniCall (() => { Vm.Construct (o, "()V", new object [0]); return 0; });
+			Jni.Call (() => { Vm.Construct (o, "()V", new object [0]); return 0; });
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -45,10 +45,17 @@ namespace Java.Lang {
 				handle = IntPtr.Zero;
 				return;
 			}
+			handle = Adopt (value, transfer, this);
+		}
+
+		/// <summary>A peer's own reference to the Java object a handle names, releasing the handle as transfer says; the peer becomes its object's peer.</summary>
+		internal static IntPtr Adopt (IntPtr value, JniHandleOwnership transfer, IJavaObject peer)
+		{
 			var o = Vm.Deref (value);
-			handle = Vm.NewRef (o);
+			var own = Vm.NewRef (o);
 			JNIEnv.Release (value, transfer);
-			Vm.SetPeer (o, this);
+			Vm.SetPeer (o, peer);
+			return own;
 		}
 
 		internal static void Activate (IJavaObject peer, object javaObject)
@@ -100,7 +107,7 @@ namespace Java.Lang {
 
 		public override bool Equals (object obj) => obj is IJavaObject j && j.Handle != IntPtr.Zero && handle != IntPtr.Zero && Equals (Vm.Deref (handle), Vm.Deref (j.Handle));
 		public override int GetHashCode () => handle == IntPtr.Zero ? 0 : Vm.Deref (handle).GetHashCode ();
-		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : JniType.JniCall (() => (string) Vm.Invoke (null, Vm.Deref (handle), "toString", "()Ljava/lang/String;", new object [0]));
+		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : Jni.Call (() => (string) Vm.Invoke (null, Vm.Deref (handle), "toString", "()Ljava/lang/String;", new object [0]));
 
 		public void Dispose ()
 		{
@@ -128,9 +135,9 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				return;
-			var o = JniType.JniCall (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
+			var o = Jni.Call (() => Vm.Allocate (Vm.ClassForManaged (GetType ())));
 			SetHandle (Vm.NewRef (o), JniHandleOwnership.TransferLocalRef);
-			JniType.JniCall (() => { Vm.Construct (o, "(Ljava/lang/String;)V", new object [] { message }); return 0; });
+			Jni.Call (() => { Vm.Construct (o, "(Ljava/lang/String;)V", new object [] { message }); return 0; });
 		}
 
 		public IntPtr Handle => handle;
@@ -143,10 +150,7 @@ namespace Java.Lang {
 		{
 			if (value == IntPtr.Zero)
 				return;
-			var o = Vm.Deref (value);
-			handle = Vm.NewRef (o);
-			JNIEnv.Release (value, transfer);
-			Vm.SetPeer (o, this);
+			handle = Object.Adopt (value, transfer, this);
 		}
 
 		/// <summary>The managed peer registered for a Java exception's class (or its nearest super class).</summary>
@@ -236,9 +240,9 @@ namespace Java.Lang {
 		java.lang.Class Java => (java.lang.Class) Vm.Deref (Handle);
 
 		/// <summary>The Java class of a managed type: its bound class, or its Java callable wrapper.</summary>
-		public static Class FromType (Type type) => GetObject<Class> (JniType.JniCall (() => Vm.NewRef (Vm.ClassForManaged (type))), JniHandleOwnership.TransferLocalRef);
+		public static Class FromType (Type type) => GetObject<Class> (Jni.Call (() => Vm.NewRef (Vm.ClassForManaged (type))), JniHandleOwnership.TransferLocalRef);
 
-		public static Class ForName (string className) => GetObject<Class> (JniType.JniCall (() => Vm.NewRef (java.lang.Class.forName (className))), JniHandleOwnership.TransferLocalRef);
+		public static Class ForName (string className) => GetObject<Class> (Jni.Call (() => Vm.NewRef (java.lang.Class.forName (className))), JniHandleOwnership.TransferLocalRef);
 
 		public string Name => Java.getName ();
 		public string SimpleName => Java.getSimpleName ();
@@ -263,7 +267,7 @@ namespace Java.Lang {
 	internal sealed class IRunnableInvoker : Object, IRunnable {
 		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public void Run () => JniType.JniCall (() => Vm.Invoke (null, Vm.Deref (Handle), "run", "()V", new object [0]));
+		public void Run () => Jni.Call (() => Vm.Invoke (null, Vm.Deref (Handle), "run", "()V", new object [0]));
 
 		static Delegate cb_run;
 		static Delegate GetRunHandler () => cb_run ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Run);
