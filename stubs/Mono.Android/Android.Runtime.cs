@@ -289,11 +289,14 @@ namespace Android.Runtime {
 	/// <summary>Conversions between the managed world and the VM's Java objects.</summary>
 	public static class Jni {
 
-		/// <summary>Runs a VM call; a Java exception comes out as its managed Java.Lang.Throwable peer.</summary>
+		/// <summary>Runs a VM call; a Java exception comes out as its managed Java.Lang.Throwable peer, a managed one that crossed Java as itself.</summary>
 		public static T Call<T> (Func<T> f)
 		{
 			try {
 				return f ();
+			} catch (android.runtime.JavaProxyThrowable p) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (p.exception).Throw ();
+				throw;
 			} catch (java.lang.Throwable t) {
 				throw global::Java.Lang.Throwable.FromJava (t);
 			}
@@ -314,7 +317,7 @@ namespace Android.Runtime {
 			case null: return null;
 			case IJavaObject j: return Vm.Deref (j.Handle);
 			case string s: return s;
-			case int i: return new java.lang.Integer (i);
+			case var primitive when primitive.GetType ().IsPrimitive: return Vm.Box (primitive);
 			default: throw new ArgumentException ($"{value.GetType ()} cannot go to Java");
 			}
 		}

@@ -227,9 +227,22 @@ namespace Java.Lang {
 		public int IntValue () => ((java.lang.Integer) Vm.Deref (Handle)).intValue ();
 	}
 
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed class Long : Object {
+		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public long LongValue () => ((java.lang.Long) Vm.Deref (Handle)).longValue ();
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed class Float : Object {
+		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public float FloatValue () => ((java.lang.Float) Vm.Deref (Handle)).floatValue ();
+	}
+
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object {
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public Boolean (bool value) : base (Vm.NewRef (new java.lang.Boolean (value)), JniHandleOwnership.TransferLocalRef) {}
 		public bool BooleanValue () => ((java.lang.Boolean) Vm.Deref (Handle)).booleanValue ();
 	}
 

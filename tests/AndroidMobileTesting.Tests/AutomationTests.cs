@@ -98,7 +98,7 @@ namespace AndroidMobileTesting.Tests {
 			Assert.True (((Java.Lang.Boolean) property.GetPropertyValue (Q ("agree"), "checked", Java.Lang.Class.ForName ("java.lang.Boolean"))).BooleanValue ());
 			Assert.Equal (3, ((Java.Lang.Integer) property.GetPropertyValue (Q ("list").EvaluateQuery (), "selectedItemPosition", null)).IntValue ());
 			Assert.Equal (700, ((Java.Lang.Integer) property.GetPropertyValue (Q ("list"), "scrollY")).IntValue ());
-			Assert.Equal (W.ExpandableListView.getPackedPositionForChild (2, 4), groups.getSelectedPosition ());
+			Assert.Equal (W.ExpandableListView.getPackedPositionForChild (2, 4), ((Java.Lang.Long) property.GetPropertyValue (Q ("groups"), "selectedPosition")).LongValue ());
 			Assert.Equal (new [] { 2024, 1, 29 }, new [] { date.getYear (), date.getMonth (), date.getDayOfMonth () });
 			Assert.Equal (7, count.getValue ());
 
@@ -202,11 +202,13 @@ namespace AndroidMobileTesting.Tests {
 		}
 
 		[Fact]
-		public void AnAutomationWhoseQueryFindsNothingRaisesControlNotFound ()
+		public void AnAutomationWhoseQueryFindsNothingOrTheWrongKindOfViewRaises ()
 		{
 			var e = Assert.Throws<ControlNotFoundException> (() => Service<ITextAutomation> ().SetText (Q ("missing"), "x"));
 			Assert.Contains ("link 1 of 1", e.Message);
 			Assert.Equal ("Ann", name.getText ());
+			var wrong = Assert.Throws<UnsupportedControlException> (() => Service<IToggleAutomation> ().SetChecked (Q ("name"), true));
+			Assert.Equal ("android.widget.EditText is not a android.widget.CompoundButton", wrong.Message);
 		}
 	}
 }

@@ -123,7 +123,7 @@ namespace AndroidMobileTesting.Tests {
 		}
 
 		[Fact]
-		public void AnUnmappedCommandOrAMissingParameterIsAFailedReply ()
+		public void AnUnmappedCommandABadParameterOrTheWrongViewIsAFailedReply ()
 		{
 			var provider = Start ();
 			var runner = new Jvm.Runner ();
@@ -131,6 +131,9 @@ namespace AndroidMobileTesting.Tests {
 			var missing = Send (provider, runner, "settext", "{\"query\":" + NameQuery + "}");
 			Assert.Contains ("\"success\":false", missing);
 			Assert.Contains ("text", missing);
+			Assert.Contains ("\"success\":false", Send (provider, runner, "toggle", "{\"query\":" + NameQuery + ",\"checked\":true}"));
+			Assert.Contains ("\"success\":false", Send (provider, runner, "settext", "{\"query\":" + NameQuery + ",\"text\":5}"));
+			Assert.Contains ("\"success\":true", Send (provider, runner, "settext", "{\"query\":" + NameQuery + ",\"text\":\"still here\"}"));
 		}
 	}
 }

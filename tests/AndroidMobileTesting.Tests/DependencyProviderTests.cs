@@ -10,6 +10,15 @@ namespace AndroidMobileTesting.Tests {
 		class Greeter : Java.Lang.Object {
 		}
 
+		class Greeting : Java.Lang.Object {
+			public readonly IDependencyProvider Provider;
+			public Greeting (IDependencyProvider provider) { Provider = provider; }
+		}
+
+		class Farewell : Java.Lang.Object {
+			public Farewell (string words) {}
+		}
+
 		class CountingCallback : Java.Lang.Object, IDependencyProviderCallback {
 			public int Calls;
 			public Java.Lang.Object Get ()
@@ -36,6 +45,12 @@ namespace AndroidMobileTesting.Tests {
 			var first = provider.Get (greeter);
 			Assert.IsType<Greeter> (first);
 			Assert.NotSame (first, provider.Get (greeter));
+			var greeting = Java.Lang.Class.FromType (typeof (Greeting));
+			provider.AddMapping (greeting, greeting);
+			Assert.Equal (provider, ((Greeting) provider.Get (greeting)).Provider);
+			var farewell = Java.Lang.Class.FromType (typeof (Farewell));
+			provider.AddMapping (farewell, farewell);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => provider.Get (farewell));
 
 			var callback = new CountingCallback ();
 			var service = Java.Lang.Class.ForName ("java.lang.Runnable");

@@ -10,7 +10,7 @@ namespace AndroidMobileTesting.Tests {
 
 	public class QueryTests {
 
-		/// <summary>The app's screen: form { title, ok (Button), cancel (Button), footer { status } }.</summary>
+		/// <summary>The app's screen: form { title, ok (Button), cancel (Button), footer { status, agree (CheckBox) } }.</summary>
 		static IDependencyProvider Start ()
 		{
 			var screen = new android.app.Activity ("Main");
@@ -29,6 +29,7 @@ namespace AndroidMobileTesting.Tests {
 			form.addView (Named (new android.widget.Button (screen), "cancel", "Cancel"));
 			form.addView (footer);
 			footer.addView (Named (new android.widget.TextView (screen), "status", "Ready"));
+			footer.addView (Named (new android.widget.CheckBox (screen), "agree"));
 			screen.setContentView (form);
 			return Host.Start (screen);
 		}
@@ -45,16 +46,20 @@ namespace AndroidMobileTesting.Tests {
 			Assert.Equal ("ok", ViewOps.GetIdName (new Query (provider).AppendQueryLinkWithClause (ClassClause.CreateWithType (Button)).EvaluateQuery ()));
 			var byText = PropertyIsEqualToClause.CreateWithPropertyAndValue (provider, "text", "Cancel");
 			Assert.Equal ("cancel", ViewOps.GetIdName (new Query (provider).AppendQueryLinkWithClause (byText).EvaluateQuery ()));
+			var notChecked = PropertyIsEqualToClause.CreateWithPropertyAndValue (provider, "checked", new Java.Lang.Boolean (false));
+			Assert.Equal ("agree", ViewOps.GetIdName (new Query (provider).AppendQueryLinkWithClause (notChecked).EvaluateQuery ()));
+			Assert.True (ClassClause.CreateWithType (Button).Equals (ClassClause.CreateWithType (Button)));
+			Assert.False (ClassClause.CreateWithType (Button).Equals (ClassClause.CreateWithType (Java.Lang.Class.ForName ("android.widget.TextView"))));
 
 			var form = new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName ("form")).EvaluateQuery ();
 			var crawler = ViewCrawlerImpl.CreateWithRoot (form);
 			var walked = new List<string> ();
 			for (var view = crawler.Next (); view != null; view = crawler.Next ())
 				walked.Add (ViewOps.GetIdName (view));
-			Assert.Equal (new [] { "title", "ok", "cancel", "footer", "status" }, walked);
+			Assert.Equal (new [] { "title", "ok", "cancel", "footer", "status", "agree" }, walked);
 			Assert.Equal ("footer", ViewOps.GetIdName (crawler.Up ().CurrentView));
 			Assert.Equal ("form", ViewOps.GetIdName (crawler.Root));
-			Assert.True (IdClause.CreateWithExpectedIdName ("status").MatchesView (crawler));
+			Assert.True (IdClause.CreateWithExpectedIdName ("agree").MatchesView (crawler));
 			Assert.False (ClassClause.CreateWithType (Button).MatchesView (crawler));
 			Assert.True (ClassClause.CreateWithType (Java.Lang.Class.ForName ("android.view.View"), true).MatchesView (crawler));
 			Assert.Null (ViewCrawlerImpl.CreateWithRoot (form).Up ());

@@ -39,6 +39,7 @@ namespace AndroidMobileTesting.Tests {
 
 		static android.widget.Button button;
 		static android.widget.EditText field;
+		static android.widget.ListView list;
 
 		static IDependencyProvider Start ()
 		{
@@ -49,8 +50,12 @@ namespace AndroidMobileTesting.Tests {
 			button.setText ("OK");
 			field = new android.widget.EditText (screen);
 			field.setId (android.content.res.Resources.getSystem ().id ("name"));
+			list = new android.widget.ListView (screen);
+			list.addView (new android.widget.TextView (screen));
+			list.addView (new android.widget.TextView (screen));
 			form.addView (button);
 			form.addView (field);
+			form.addView (list);
 			screen.setContentView (form);
 			return Host.Start (screen);
 		}
@@ -89,14 +94,18 @@ namespace AndroidMobileTesting.Tests {
 			manager.TranslateFinishGestureEvent (Touch (field));
 			field.setText ("hi");
 			manager.TranslateKeyUpEvent (Key ('i'));
+			list.setSelection (1);
+			manager.TranslateFinishGestureEvent (Touch (list.getChildAt (1)));
 			recorder.Stop ("demo");
 
-			Assert.Equal (2, steps.Recorded.Count);
+			Assert.Equal (3, steps.Recorded.Count);
 			Assert.StartsWith ("{\"command\":\"tap\"", steps.Recorded [0]);
 			Assert.Contains ("\"expectedIdName\":\"ok\"", steps.Recorded [0]);
 			Assert.EndsWith ("@hash", steps.Recorded [0]);
 			Assert.Contains ("\"command\":\"settext\"", steps.Recorded [1]);
 			Assert.Contains ("\"text\":\"hi\"", steps.Recorded [1]);
+			Assert.StartsWith ("{\"command\":\"selectrow\"", steps.Recorded [2]);
+			Assert.Contains ("\"row\":1", steps.Recorded [2]);
 			var cached = CacheFileHelper.Read (Android.App.Application.Context.ContentResolver, CacheFileHelper.CacheId.Recording);
 			Assert.Contains ("\"name\":\"demo\"", cached);
 			Assert.Contains ("\"command\":\"settext\"", cached);
@@ -152,6 +161,9 @@ namespace AndroidMobileTesting.Tests {
 			manager.TranslateFinishGestureEvent (three);
 			manager.TranslateKeyDownEvent (Key ('a'));
 			Assert.Empty (steps.Recorded);
+			var nowhere = Touch (button);
+			nowhere.View = null;
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => manager.TranslateFinishGestureEvent (nowhere));
 		}
 	}
 }

@@ -57,6 +57,7 @@ namespace AndroidMobileTesting.Tests {
 			Assert.Equal ("text", reflection.GetDeclaredField (textView, "text").Name);
 			Assert.Equal ("Hello", reflection.GetDeclaredFieldValue (view, "text").ToString ());
 			Assert.Equal ("0", reflection.GetDeclaredFieldValue (view, "visibility").ToString ());
+			Assert.Equal (110.5f, ((Java.Lang.Float) reflection.GetDeclaredFieldValue (new Android.Graphics.RectF (12.5f, 40, 110.5f, 90), "right")).FloatValue ());
 			Assert.True (reflection.InstanceOf (view, "android.view.View"));
 			Assert.False (reflection.InstanceOf (view, "android.widget.Button"));
 

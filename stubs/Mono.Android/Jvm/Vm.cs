@@ -275,16 +275,42 @@ namespace Jvm {
 				SetPeer (o, peer);
 				Java.Lang.Object.Activate (peer, o);
 				Construct (o, sig, args);
-				// The managed constructor with as many parameters as the Java one runs on the peer, as Android's activation does.
-				var ctor = c.managed.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+				// The managed constructor of the Java one's signature (else with as many parameters) runs on the peer, as Android's activation does.
+				var ctor = c.managed.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).OrderByDescending (k => JavaSigOf (k) == sig)
 					.FirstOrDefault (k => k.GetParameters ().Length == args.Length && !(args.Length == 2 && k.GetParameters () [0].ParameterType == typeof (IntPtr)))
-					?? throw new InvalidOperationException ($"{c.managed} has no constructor to activate for {sig}");
+					?? throw new java.lang.InstantiationException ($"{c.getName ()} has no constructor {sig}");
 				var managedArgs = ctor.GetParameters ().Select ((p, i) => Jni.ToManaged (args [i], p.ParameterType)).ToArray ();
-				Call (() => ctor.Invoke (peer, managedArgs));
+				try {
+					ctor.Invoke (peer, managedArgs);
+				} catch (TargetInvocationException e) when (e.InnerException != null) {
+					throw FromManaged (e.InnerException);
+				}
 				return o;
 			}
 			Construct (o, sig, args);
 			return o;
+		}
+
+		/// <summary>A value as Java boxes it: a C# primitive becomes its java.lang box, anything else stays as it is.</summary>
+		public static object Box (object value) => value switch {
+			int i => new java.lang.Integer (i),
+			bool z => new java.lang.Boolean (z),
+			long j => new java.lang.Long (j),
+			float f => new java.lang.Float (f),
+			double d => new java.lang.Double (d),
+			short s => new java.lang.Short (s),
+			sbyte b => new java.lang.Byte (b),
+			char c => new java.lang.Character (c),
+			_ => value,
+		};
+
+		/// <summary>The Java signature of a managed constructor whose parameters are all Java types, else null.</summary>
+		internal static string JavaSigOf (ConstructorInfo k)
+		{
+			var ps = k.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			if (!ps.All (p => (p.IsPrimitive && p != typeof (IntPtr)) || p == typeof (string) || (typeof (IJavaObject).IsAssignableFrom (p) && RegisterOf (p) != null)))
+				return null;
+			return "(" + string.Concat (ps.Select (p => SigOf (Jni.JavaTypeOf (p)))) + ")V";
 		}
 
 		// ---- members
@@ -416,11 +442,23 @@ namespace Jvm {
 		{
 			try {
 				return f ();
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+			} catch (System.Exception e) {
+				ExceptionDispatchInfo.Capture (Thrown (e is TargetInvocationException && e.InnerException != null ? e.InnerException : e)).Throw ();
 				throw;
 			}
 		}
+
+		/// <summary>The Java exception a JVM shows for an exception that the Java side's code threw.</summary>
+		public static java.lang.Throwable Thrown (System.Exception e) => e switch {
+			java.lang.Throwable t => t,
+			NullReferenceException _ => new java.lang.NullPointerException (e.Message),
+			InvalidCastException _ => new java.lang.ClassCastException (e.Message),
+			_ => new java.lang.RuntimeException (e.Message),
+		};
+
+		/// <summary>What Java sees of an exception that managed code threw: a Java.Lang.Throwable's Java object, else a proxy that carries it back to managed callers.</summary>
+		static java.lang.Throwable FromManaged (System.Exception e) =>
+			e is Java.Lang.Throwable t ? (java.lang.Throwable) Deref (t.Handle) : new android.runtime.JavaProxyThrowable (e);
 
 		// ---- Java -> managed: a Java call on a managed peer's Java object runs the managed member through its connector
 
@@ -451,10 +489,7 @@ namespace Jvm {
 				}
 				return r;
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				if (e.InnerException is Java.Lang.Throwable t)
-					throw (System.Exception) Deref (t.Handle);
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
+				throw FromManaged (e.InnerException);
 			} finally {
 				foreach (var h in made)
 					DeleteRef (h);
@@ -609,6 +644,18 @@ namespace Jvm {
 				for (int i = 0; i <= ps.Length; i++)
 					il.Emit (OpCodes.Ldarg, i);
 				il.Emit (OpCodes.Call, ctor);
+				il.Emit (OpCodes.Ret);
+			}
+			// Each managed constructor whose parameters are Java types has a Java constructor too, as Android's generated wrapper does; it calls super ().
+			var made = new HashSet<string> (baseType.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Select (Vm.SigOf));
+			var super0 = baseType.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+			foreach (var k in managed.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
+				var sig = Vm.JavaSigOf (k);
+				if (sig == null || super0 == null || super0.IsPrivate || super0.IsAssembly || !made.Add (sig))
+					continue;
+				var il = tb.DefineConstructor (MethodAttributes.Public, CallingConventions.Standard, k.GetParameters ().Select (p => Jni.JavaTypeOf (p.ParameterType)).ToArray ()).GetILGenerator ();
+				il.Emit (OpCodes.Ldarg_0);
+				il.Emit (OpCodes.Call, super0);
 				il.Emit (OpCodes.Ret);
 			}
 			var wanted = new HashSet<(string, string)> (Vm.ManagedOverrides (managed));

@@ -126,10 +126,19 @@ namespace com.telerik.testing.api.automation {
 		public virtual View findViewByIdentifier (int id) => android.app.Application.current.currentActivity.findViewById (id);
 	}
 
+	/// <summary>The view a query finds, as the kind of control an automation acts on; another kind is an UnsupportedControlException.</summary>
+	static class Controls {
+		public static T find<T> (Query query) where T : View
+		{
+			var view = query.evaluateQuery ();
+			return view as T ?? throw new UnsupportedControlException (Jvm.Vm.ClassOf (view).getName () + " is not a " + Jvm.Vm.ClassForType (typeof (T)).getName (), query);
+		}
+	}
+
 	/// <summary>Text: set at once, typed on the hardware keyboard (key events), or typed on the soft keyboard (committed to the view).</summary>
 	public class TextAutomationImpl : java.lang.Object, TextAutomation {
 		[Jvm.Jni ("(Lcom/telerik/testing/api/query/Query;Ljava/lang/CharSequence;)V")]
-		public virtual void setText (Query query, string text) => ((TextView) query.evaluateQuery ()).setText (text);
+		public virtual void setText (Query query, string text) => Controls.find<TextView> (query).setText (text);
 
 		[Jvm.Jni ("(Lcom/telerik/testing/api/query/Query;Ljava/lang/CharSequence;)V")]
 		public virtual void hardwareTypeText (Query query, string text)
@@ -140,7 +149,7 @@ namespace com.telerik.testing.api.automation {
 		}
 
 		[Jvm.Jni ("(Lcom/telerik/testing/api/query/Query;Ljava/lang/CharSequence;)V")]
-		public virtual void softwareTypeText (Query query, string text) => ((TextView) query.evaluateQuery ()).append (text);
+		public virtual void softwareTypeText (Query query, string text) => Controls.find<TextView> (query).append (text);
 
 		public virtual void softwarePressKey (Query query, int keyCode)
 		{
@@ -154,15 +163,15 @@ namespace com.telerik.testing.api.automation {
 	public class ToggleAutomationImpl : java.lang.Object, ToggleAutomation {
 		public virtual void setChecked (Query query, bool isChecked)
 		{
-			var button = (CompoundButton) query.evaluateQuery ();
+			var button = Controls.find<CompoundButton> (query);
 			if (button.isChecked () != isChecked)
 				button.performClick ();
 		}
 	}
 
 	public class SelectAutomationImpl : java.lang.Object, SelectAutomation {
-		public virtual void setSelection (Query query, int row) => ((AdapterView) query.evaluateQuery ()).setSelection (row);
-		public virtual void setSelection (Query query, int row, int group) => ((ExpandableListView) query.evaluateQuery ()).setSelectedChild (group, row, true);
+		public virtual void setSelection (Query query, int row) => Controls.find<AdapterView> (query).setSelection (row);
+		public virtual void setSelection (Query query, int row, int group) => Controls.find<ExpandableListView> (query).setSelectedChild (group, row, true);
 	}
 
 	/// <summary>Sets a date picker to the date's day; the device's clock runs on UTC.</summary>
@@ -170,12 +179,12 @@ namespace com.telerik.testing.api.automation {
 		public virtual void setDate (Query query, java.util.Date date)
 		{
 			var day = DateTimeOffset.FromUnixTimeMilliseconds (date.getTime ()).UtcDateTime;
-			((DatePicker) query.evaluateQuery ()).updateDate (day.Year, day.Month - 1, day.Day);
+			Controls.find<DatePicker> (query).updateDate (day.Year, day.Month - 1, day.Day);
 		}
 	}
 
 	public class NumberValueAutomationImpl : java.lang.Object, NumberValueAutomation {
-		public virtual void setValue (Query query, double value) => ((NumberPicker) query.evaluateQuery ()).setValue ((int) Math.Round (value));
+		public virtual void setValue (Query query, double value) => Controls.find<NumberPicker> (query).setValue ((int) Math.Round (value));
 	}
 
 	/// <summary>Scrolls the list that holds the view so that the view is at its top.</summary>
@@ -200,11 +209,7 @@ namespace com.telerik.testing.api.automation {
 			var suffix = char.ToUpperInvariant (name [0]) + name.Substring (1);
 			var getter = view.GetType ().GetMethod ("get" + suffix, Type.EmptyTypes) ?? view.GetType ().GetMethod ("is" + suffix, Type.EmptyTypes)
 				?? throw new java.lang.IllegalArgumentException (Jvm.Vm.ClassOf (view).getName () + " has no property " + name);
-			object value = getter.Invoke (view, null);
-			if (value is int i)
-				value = new java.lang.Integer (i);
-			else if (value is bool b)
-				value = new java.lang.Boolean (b);
+			var value = Jvm.Vm.Box (getter.Invoke (view, null));
 			return type == null ? value : type.cast (value);
 		}
 

@@ -53,6 +53,8 @@ namespace com.telerik.testing.api.query.clauses {
 			type = java.lang.Class.forName (coder.decodeString ("type"));
 			matchSubclasses = coder.decodeBoolean ("matchSubclasses");
 		}
+
+		public bool equals (ClassClause other) => other != null && other.type == type && other.matchSubclasses == matchSubclasses;
 	}
 
 	/// <summary>Reads a property of the current view through its getter (getX or isX) and asks whether the value matches.</summary>
@@ -76,7 +78,7 @@ namespace com.telerik.testing.api.query.clauses {
 			if (getter == null)
 				return false;
 			var actual = getter.Invoke (view, null);
-			return propertyMatchesValue (actual is int i ? new java.lang.Integer (i) : actual);
+			return propertyMatchesValue (Jvm.Vm.Box (actual));
 		}
 
 		public abstract bool propertyMatchesValue (object actual);

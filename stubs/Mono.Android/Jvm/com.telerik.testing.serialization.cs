@@ -38,16 +38,16 @@ namespace com.telerik.testing.serialization {
 		public void encodeBoolean (string key, bool value) => json [key] = value;
 		public bool decodeBoolean (string key) => json [key]?.GetValue<bool> () ?? false;
 
-		/// <summary>A plain value: a string, an Integer or a boolean.</summary>
+		/// <summary>A plain value: a string, an Integer or a Boolean.</summary>
 		public void encodeValue (string key, object value) => json [key] = value switch {
 			java.lang.Integer i => JsonValue.Create (i.intValue ()),
-			bool b => JsonValue.Create (b),
+			java.lang.Boolean b => JsonValue.Create (b.booleanValue ()),
 			null => null,
 			_ => JsonValue.Create (value.ToString ()),
 		};
 
 		public object decodeValue (string key) => json [key] switch {
-			JsonValue v when v.TryGetValue<bool> (out var b) => b,
+			JsonValue v when v.TryGetValue<bool> (out var b) => new java.lang.Boolean (b),
 			JsonValue v when v.TryGetValue<int> (out var i) => new java.lang.Integer (i),
 			JsonValue v => v.ToString (),
 			_ => null,

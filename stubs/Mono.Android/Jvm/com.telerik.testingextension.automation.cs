@@ -28,8 +28,8 @@ namespace com.telerik.testingextension.automation {
 		{
 			try {
 				performOperation (callback);
-			} catch (Throwable t) {
-				callback.reportResult (new Result (false, t.getMessage ()));
+			} catch (System.Exception e) {
+				callback.reportResult (new Result (false, Vm.Thrown (e).getMessage ()));
 			}
 		}
 

@@ -177,8 +177,8 @@ namespace com.telerik.testingextension {
 			try {
 				descriptor.initWithJsonCoder (parameters);
 				descriptor.executeCommandAsync (command, new Reply (this, descriptor, command));
-			} catch (java.lang.Throwable t) {
-				reply (command.getId (), command.getCommand (), new Result (false, t.getMessage ()));
+			} catch (System.Exception e) {
+				reply (command.getId (), command.getCommand (), new Result (false, Vm.Thrown (e).getMessage ()));
 			}
 		}
 

@@ -198,7 +198,7 @@ namespace com.telerik.testingrecorder.translators {
 				return false;
 			var descriptor = new SelectRowDescriptor (dependencyProvider);
 			descriptor.setJsonQuery (buildQueryForView (list));
-			descriptor.setRow ((int) reflection.getDeclaredFieldValue (list, "selected"));
+			descriptor.setRow (((Integer) reflection.getDeclaredFieldValue (list, "selected")).intValue ());
 			reportDescriptor (descriptor, e.navHash);
 			return true;
 		}

@@ -86,21 +86,64 @@ namespace java.lang {
 		public static string valueOf (object o) => o?.ToString () ?? "null";
 	}
 
-	public sealed class Integer : Object {
-		readonly int value;
-		public Integer (int value) { this.value = value; }
+	/// <summary>The boxes of Java's numbers: each equals a box of its own class that holds the same value.</summary>
+	public abstract class Number : Object {
+		protected readonly object value;
+		protected Number (object value) { this.value = value; }
+		public override bool Equals (object o) => o != null && o.GetType () == GetType () && value.Equals (((Number) o).value);
+		public override int GetHashCode () => value.GetHashCode ();
+
+		public override string ToString ()
+		{
+			var text = System.Convert.ToString (value, System.Globalization.CultureInfo.InvariantCulture);
+			// Java writes a whole float or double with its ".0".
+			return (value is float || value is double) && text.All (c => char.IsDigit (c) || c == '-') ? text + ".0" : text;
+		}
+	}
+
+	public sealed class Integer : Number {
+		public Integer (int value) : base (value) {}
 		public static Integer valueOf (int i) => new Integer (i);
-		public int intValue () => value;
-		public override bool Equals (object o) => o is Integer i && i.value == value;
-		public override int GetHashCode () => value;
-		public override string ToString () => value.ToString ();
+		public int intValue () => (int) value;
+	}
+
+	public sealed class Long : Number {
+		public Long (long value) : base (value) {}
+		public long longValue () => (long) value;
+	}
+
+	public sealed class Float : Number {
+		public Float (float value) : base (value) {}
+		public float floatValue () => (float) value;
+	}
+
+	public sealed class Double : Number {
+		public Double (double value) : base (value) {}
+	}
+
+	public sealed class Short : Number {
+		public Short (short value) : base (value) {}
+	}
+
+	public sealed class Byte : Number {
+		public Byte (sbyte value) : base (value) {}
 	}
 
 	public sealed class Boolean : Object {
 		readonly bool value;
 		public Boolean (bool value) { this.value = value; }
 		public bool booleanValue () => value;
+		public override bool Equals (object o) => o is Boolean b && b.value == value;
+		public override int GetHashCode () => value ? 1231 : 1237;
 		public override string ToString () => value ? "true" : "false";
+	}
+
+	public sealed class Character : Object {
+		readonly char value;
+		public Character (char value) { this.value = value; }
+		public override bool Equals (object o) => o is Character c && c.value == value;
+		public override int GetHashCode () => value;
+		public override string ToString () => value.ToString ();
 	}
 
 	public interface Runnable {

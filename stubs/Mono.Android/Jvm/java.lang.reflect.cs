@@ -19,11 +19,7 @@ namespace java.lang.reflect {
 		{
 			if (!field.IsPublic && !accessible)
 				throw new IllegalAccessException ("Field " + getDeclaringClass ().getName () + "." + field.Name + " is not accessible");
-			switch (field.GetValue (field.IsStatic ? null : o)) {
-			case int i: return Integer.valueOf (i);
-			case bool b: return new Boolean (b);
-			case var value: return value;
-			}
+			return Vm.Box (field.GetValue (field.IsStatic ? null : o));
 		}
 	}
 
