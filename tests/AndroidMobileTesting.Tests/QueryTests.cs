@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Android.Runtime;
 using Com.Telerik.Testing;
 using Com.Telerik.Testing.Api;
 using Com.Telerik.Testing.Api.Query;
@@ -119,6 +120,36 @@ namespace AndroidMobileTesting.Tests {
 			Assert.Equal ("cancel", ViewOps.GetIdName (query.EvaluateQuery ()));
 			Assert.Equal (new [] { "form", "title", "ok", "cancel" }, clause.Asked);
 			Assert.Same (clause, query.QueryLinks [0].Clauses [0]);
+		}
+
+		/// <summary>An app's query builder: any view is the first Button.</summary>
+		class FirstButton : Java.Lang.Object, IQueryBuilder {
+			public Query BuildQueryForView (Android.Views.View p0) => new Query (null).AppendQueryLinkWithClause (ClassClause.CreateWithType (Button));
+		}
+
+		class Translator : Com.Telerik.Testingrecorder.Translators.TranslatorBase {
+			public Query Build (Android.Views.View view) => BuildQueryForView (view);
+		}
+
+		[Fact]
+		public void AViewsQueryIsByIdElseByClassAndIndexAndAnAppsBuilderIsAskedByTheJavaSide ()
+		{
+			var provider = Start ();
+			var builder = provider.Get (Java.Lang.Class.FromType (typeof (IQueryBuilder))).JavaCast<IQueryBuilder> ();
+			var cancel = new Query (provider).AppendQueryLinkWithClause (IdClause.CreateWithExpectedIdName ("cancel")).EvaluateQuery ();
+			var byId = builder.BuildQueryForView (cancel);
+			Assert.IsType<IdClause> (byId.QueryLinks [0].Clauses [0]);
+			Assert.Equal (cancel, byId.EvaluateQuery ());
+			((android.view.View) Jvm.Vm.Deref (cancel.Handle)).setId (android.view.View.NO_ID);
+			var byIndex = builder.BuildQueryForView (cancel);
+			Assert.IsType<ClassClause> (byIndex.QueryLinks [0].Clauses [0]);
+			Assert.Equal (1, byIndex.QueryLinks [0].Index);
+			Assert.Equal (cancel, byIndex.EvaluateQuery ());
+
+			provider.AddMapping (Java.Lang.Class.FromType (typeof (IQueryBuilder)), Java.Lang.Class.FromType (typeof (FirstButton)));
+			var translator = new Translator ();
+			translator.Initialize (null, provider);
+			Assert.Equal ("ok", ViewOps.GetIdName (translator.Build (cancel).EvaluateQuery ()));
 		}
 	}
 }

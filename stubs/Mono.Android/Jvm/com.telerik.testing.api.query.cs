@@ -2,6 +2,7 @@
 using android.view;
 using com.telerik.testing.api.query.clauses;
 using java.util;
+using Jvm;
 
 namespace com.telerik.testing.api.query {
 
@@ -87,6 +88,36 @@ namespace com.telerik.testing.api.query {
 					return view;
 			}
 			return null;
+		}
+	}
+
+	public interface QueryBuilder {
+		Query buildQueryForView (View view);
+	}
+
+	/// <summary>Builds a view's query: by its id name, else by its class and its index among the screen's views of that class.</summary>
+	public class QueryBuilderImpl : java.lang.Object, QueryBuilder {
+		readonly com.telerik.testing.DependencyProvider dependencyProvider;
+
+		public QueryBuilderImpl (com.telerik.testing.DependencyProvider provider) { dependencyProvider = provider; }
+
+		public virtual Query buildQueryForView (View view)
+		{
+			var query = new Query (dependencyProvider);
+			var idName = ViewOps.getIdName (view);
+			if (idName != null)
+				return query.appendQueryLinkWithClause (IdClause.createWithExpectedIdName (idName));
+			var link = new QueryLink (dependencyProvider);
+			var type = Vm.ClassOf (view);
+			link.appendClause (ClassClause.createWithType (type));
+			int index = 0;
+			var crawler = ViewCrawlerImpl.createWithRoot (view.getRootView ());
+			for (var v = crawler.next (); v != null && v != view; v = crawler.next ())
+				if (Vm.ClassOf (v) == type)
+					index++;
+			link.setIndex (new java.lang.Integer (index));
+			query.getQueryLinks ().add (link);
+			return query;
 		}
 	}
 

@@ -43,6 +43,7 @@ namespace com.telerik.testingextension {
 			provider.addSingletonMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.Application)), new DependencyProviderImpl.Instance (new com.telerik.testing.api.ApplicationImpl ()));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGenerator)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.NavHashGeneratorImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.ActivityWatcher)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.ActivityWatcherImpl)));
+			provider.addMapping (Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.query.QueryBuilder)), Jvm.Vm.ClassForType (typeof (com.telerik.testing.api.query.QueryBuilderImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (ReflectionUtils)), Jvm.Vm.ClassForType (typeof (ReflectionUtilsImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (SystemUtils)), Jvm.Vm.ClassForType (typeof (SystemUtilsImpl)));
 			provider.addMapping (Jvm.Vm.ClassForType (typeof (ThreadUtils)), Jvm.Vm.ClassForType (typeof (ThreadUtilsImpl)));

@@ -5,7 +5,6 @@ using android.widget;
 using com.telerik.testing;
 using com.telerik.testing.api;
 using com.telerik.testing.api.query;
-using com.telerik.testing.api.query.clauses;
 using com.telerik.testing.serialization;
 using com.telerik.testingextension.automation;
 using com.telerik.testingextension.automation.descriptors;
@@ -41,25 +40,8 @@ namespace com.telerik.testingrecorder.translators {
 		public virtual bool handleKeyUp (KeyPressEvent e) => false;
 		public virtual void cleanResources () {}
 
-		/// <summary>A query for the view: by its id name, else by its class and its index among the screen's views of that class.</summary>
-		protected virtual Query buildQueryForView (View view)
-		{
-			var query = new Query (dependencyProvider);
-			var idName = ViewOps.getIdName (view);
-			if (idName != null)
-				return query.appendQueryLinkWithClause (IdClause.createWithExpectedIdName (idName));
-			var link = new QueryLink (dependencyProvider);
-			var type = Vm.ClassOf (view);
-			link.appendClause (ClassClause.createWithType (type));
-			int index = 0;
-			var crawler = ViewCrawlerImpl.createWithRoot (view.getRootView ());
-			for (var v = crawler.next (); v != null && v != view; v = crawler.next ())
-				if (Vm.ClassOf (v) == type)
-					index++;
-			link.setIndex (new Integer (index));
-			query.getQueryLinks ().add (link);
-			return query;
-		}
+		/// <summary>The view's query, as the host's query builder makes it.</summary>
+		protected virtual Query buildQueryForView (View view) => ((QueryBuilder) dependencyProvider.get (Vm.ClassForType (typeof (QueryBuilder)))).buildQueryForView (view);
 
 		/// <summary>The view or the nearest of its parents, at most levels up, that is of the class; null when none is.</summary>
 		protected virtual object findControlOrParent (View view, Class type, int levels)
