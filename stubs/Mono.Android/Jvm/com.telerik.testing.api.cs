@@ -219,17 +219,32 @@ namespace com.telerik.testing.api {
 			watched = null;
 		}
 
-		/// <summary>A resumed activity other than the current one is a change, which each listener is told of.</summary>
-		public void onActivityResumed (android.app.Activity activity)
-		{
-			if (activity == current)
-				return;
-			current = activity;
-			ActivityChangeListener [] told;
-			lock (listeners)
-				told = listeners.ToArray ();
-			foreach (var listener in told)
-				listener.onActivityChange (this, activity);
+		/// <summary>A resumed activity is taken to the listeners on the main thread, by an ActivityWatcherRunnable.</summary>
+		public void onActivityResumed (android.app.Activity activity) =>
+			((ThreadUtils) provider.get (Vm.ClassForType (typeof (ThreadUtils)))).postSync (new android.os.Handler (android.os.Looper.getMainLooper ()), new ActivityWatcherRunnable (this, activity));
+
+		/// <summary>Takes a resumed activity to the watcher: while it watches, one other than the current one is a change, which each listener is told of.</summary>
+		public class ActivityWatcherRunnable : java.lang.Object, java.lang.Runnable {
+			readonly ActivityWatcherImpl watcher;
+			readonly android.app.Activity activity;
+
+			public ActivityWatcherRunnable (ActivityWatcherImpl watcher, android.app.Activity activity)
+			{
+				this.watcher = watcher;
+				this.activity = activity;
+			}
+
+			public void run ()
+			{
+				if (watcher.watched == null || activity == watcher.current)
+					return;
+				watcher.current = activity;
+				ActivityChangeListener [] told;
+				lock (watcher.listeners)
+					told = watcher.listeners.ToArray ();
+				foreach (var listener in told)
+					listener.onActivityChange (watcher, activity);
+			}
 		}
 	}
 }
