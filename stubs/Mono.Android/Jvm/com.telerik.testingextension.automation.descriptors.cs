@@ -31,6 +31,10 @@ namespace com.telerik.testingextension.automation.descriptors {
 			((AutomationManager) provider.getSingleton (Vm.ClassForType (typeof (AutomationManager)))).getInstrumentation ();
 
 		public static string Text (object value) => java.lang.String.valueOf (value);
+
+		/// <summary>Runs the script in the page of the web view the query finds and reports the value it gave.</summary>
+		public static void RunScript (DependencyProvider provider, Query query, string script, Descriptor.Callback callback) =>
+			callback.reportResult (new Result (true, "Script ran").put ("value", Service<WebAutomation> (provider).evaluateJavascript (WebView.createWithFindable (provider, query), script)));
 	}
 
 	// ---- web views: script run in the page of the web view the query finds
@@ -53,16 +57,28 @@ namespace com.telerik.testingextension.automation.descriptors {
 			script = coder.decodeString ("script");
 		}
 
-		protected override void performOperation (Query query, Descriptor.Callback callback)
-		{
-			var value = Descriptors.Service<WebAutomation> (mDependencyProvider).evaluateJavascript (WebView.createWithFindable (mDependencyProvider, query), script);
-			callback.reportResult (new Result (true, "Script ran").put ("value", value));
-		}
+		protected override void performOperation (Query query, Descriptor.Callback callback) => Descriptors.RunScript (mDependencyProvider, query, script, callback);
 	}
 
 	[Handles ("newautomateweb", "query", "script")]
-	public class NewAutomateWebDescriptor : AutomateWebDescriptor {
+	public class NewAutomateWebDescriptor : QueryDescriptor {
+		protected string script;
+
 		public NewAutomateWebDescriptor (DependencyProvider provider) : base (provider) {}
+
+		public override void encodeWithJsonCoder (JSONCoder coder)
+		{
+			base.encodeWithJsonCoder (coder);
+			coder.encodeString ("script", script);
+		}
+
+		public override void initWithJsonCoder (JSONCoder coder)
+		{
+			base.initWithJsonCoder (coder);
+			script = coder.decodeString ("script");
+		}
+
+		protected override void performOperation (Query query, Descriptor.Callback callback) => Descriptors.RunScript (mDependencyProvider, query, script, callback);
 	}
 
 	/// <summary>Answers the dialogs the page opens from now on: accepted (a prompt with the text) or dismissed.</summary>
