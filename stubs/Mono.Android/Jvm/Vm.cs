@@ -634,7 +634,8 @@ namespace Jvm {
 		{
 			var baseType = super.type;
 			var tb = module.DefineType ("acw." + name.Replace ('/', '.').Replace ('$', '_'), TypeAttributes.Public | TypeAttributes.Class, baseType, ifaces.Select (i => i.type).ToArray ());
-			foreach (var ctor in baseType.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where (c => !c.IsPrivate && !c.IsAssembly)) {
+			var inherited = baseType.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where (c => !c.IsPrivate && !c.IsAssembly).ToArray ();
+			foreach (var ctor in inherited) {
 				var ps = ctor.GetParameters ().Select (p => p.ParameterType).ToArray ();
 				var cb = tb.DefineConstructor (MethodAttributes.Public, CallingConventions.Standard, ps);
 				var jni = ctor.GetCustomAttribute<JniAttribute> ();
@@ -647,11 +648,11 @@ namespace Jvm {
 				il.Emit (OpCodes.Ret);
 			}
 			// Each managed constructor whose parameters are Java types has a Java constructor too, as Android's generated wrapper does; it calls super ().
-			var made = new HashSet<string> (baseType.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Select (Vm.SigOf));
-			var super0 = baseType.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+			var made = new HashSet<string> (inherited.Select (Vm.SigOf));
+			var super0 = inherited.FirstOrDefault (c => c.GetParameters ().Length == 0);
 			foreach (var k in managed.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
 				var sig = Vm.JavaSigOf (k);
-				if (sig == null || super0 == null || super0.IsPrivate || super0.IsAssembly || !made.Add (sig))
+				if (sig == null || super0 == null || !made.Add (sig))
 					continue;
 				var il = tb.DefineConstructor (MethodAttributes.Public, CallingConventions.Standard, k.GetParameters ().Select (p => Jni.JavaTypeOf (p.ParameterType)).ToArray ()).GetILGenerator ();
 				il.Emit (OpCodes.Ldarg_0);
