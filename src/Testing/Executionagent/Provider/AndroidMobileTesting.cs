@@ -647,8 +647,8 @@ namespace Com.Telerik.Testing.Api
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// The message string is a local reference released in finally. p1 is not kept alive,
-			// so callers should hold the query until construction returns.
+			// The message string is a local reference released in finally, where p1 is also kept
+			// alive until construction returns.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -661,6 +661,7 @@ namespace Com.Telerik.Testing.Api
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telerik/testing/api/query/Query;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
+				GC.KeepAlive (p1);
 			}
 		}
 
