@@ -30,6 +30,9 @@ namespace Jvm {
 		static readonly List<(string package, Converter<string, Type> lookup)> packages = new List<(string, Converter<string, Type>)> ();
 		static readonly Assembly stubs = typeof (Vm).Assembly;
 
+		/// <summary>Every member a type itself declares, whatever its access, as Java reflection and JNI lookups see them.</summary>
+		public const BindingFlags DeclaredMembers = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
 		// ---- references
 
 		public static IntPtr NewRef (object o)
@@ -345,10 +348,9 @@ namespace Jvm {
 
 		static MethodBase Declared (Type t, string name, string sig)
 		{
-			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 			if (name == "<init>")
-				return t.GetConstructors (all).FirstOrDefault (m => !m.IsStatic && SigOf (m) == sig);
-			return t.GetMethods (all).FirstOrDefault (m => m.Name == name && SigOf (m) == sig);
+				return t.GetConstructors (DeclaredMembers).FirstOrDefault (m => !m.IsStatic && SigOf (m) == sig);
+			return t.GetMethods (DeclaredMembers).FirstOrDefault (m => m.Name == name && SigOf (m) == sig);
 		}
 
 		public static IntPtr MethodId (IntPtr klass, string name, string sig, bool isStatic)
@@ -425,9 +427,8 @@ namespace Jvm {
 
 		public static FieldInfo FindField (Type t, string name)
 		{
-			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 			for (; t != null; t = t.BaseType) {
-				var f = t.GetField (name, all);
+				var f = t.GetField (name, DeclaredMembers);
 				if (f != null)
 					return f;
 			}
@@ -502,10 +503,9 @@ namespace Jvm {
 				if (connectors.TryGetValue ((type, name, sig), out var known))
 					return known;
 			}
-			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 			var candidates = new List<MethodInfo> ();
 			for (var t = type; t != null; t = t.BaseType)
-				candidates.AddRange (t.GetMethods (all));
+				candidates.AddRange (t.GetMethods (DeclaredMembers));
 			foreach (var i in type.GetInterfaces ())
 				candidates.AddRange (i.GetMethods ());
 			foreach (var m in candidates) {
@@ -527,9 +527,8 @@ namespace Jvm {
 		/// <summary>Java methods (name, signature) that a managed type overrides or implements with a registered connector.</summary>
 		internal static IEnumerable<(string name, string sig)> ManagedOverrides (Type t)
 		{
-			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 			for (; t != null && RegisterOf (t)?.DoNotGenerateAcw != true && t != typeof (Java.Lang.Object); t = t.BaseType) {
-				foreach (var m in t.GetMethods (all)) {
+				foreach (var m in t.GetMethods (DeclaredMembers)) {
 					if (!m.IsVirtual || m.GetBaseDefinition () == m)
 						continue;
 					for (var b = m; b != null; b = Overridden (b)) {

@@ -49,11 +49,9 @@ namespace java.lang {
 		public object getAnnotation (Class annotationClass) =>
 			type.GetCustomAttributes (false).FirstOrDefault (a => annotationClass.type.IsInstanceOfType (a));
 
-		const BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
 		/// <summary>The field this class itself declares under that name, whatever its access.</summary>
 		public reflect.Field getDeclaredField (string name) =>
-			type.GetField (name, declared) is FieldInfo f ? new reflect.Field (f) : throw new NoSuchFieldException (name);
+			type.GetField (name, Vm.DeclaredMembers) is FieldInfo f ? new reflect.Field (f) : throw new NoSuchFieldException (name);
 
 		/// <summary>The method this class itself declares with that name and parameter types, whatever its access.</summary>
 		public reflect.Method getDeclaredMethod (string name, Class [] parameterTypes) =>
@@ -72,7 +70,7 @@ namespace java.lang {
 		}
 
 		reflect.Method Declared (string name, Class [] parameterTypes, bool publicOnly) =>
-			type.GetMethods (declared).Where (m => m.Name == name && !m.IsSpecialName && (m.IsPublic || !publicOnly) && Vm.SigOf (m).StartsWith (Parameters (parameterTypes)))
+			type.GetMethods (Vm.DeclaredMembers).Where (m => m.Name == name && !m.IsSpecialName && (m.IsPublic || !publicOnly) && Vm.SigOf (m).StartsWith (Parameters (parameterTypes)))
 				.Select (m => new reflect.Method (m)).FirstOrDefault ();
 
 		static string Parameters (Class [] types) => "(" + string.Concat (types.Select (t => t.name.StartsWith ("[") ? t.name : "L" + t.name + ";")) + ")";
