@@ -81,10 +81,10 @@ namespace Com.Telerik.Testing.Api {
 				// A null query is passed to Java as a null reference rather than failing in
 				// managed code.
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/telerik/testing/api/query/Query;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/telerik/testing/api/query/Query;)V", GetType (), __args);
 				// The handle must be set before FinishCreateInstance so the constructor call runs
 				// on this peer.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telerik/testing/api/query/Query;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);

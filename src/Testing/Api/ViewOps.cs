@@ -42,8 +42,8 @@ namespace Com.Telerik.Testing.Api {
 				return;
 
 			try {
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
