@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
-using _Runtime = Android.Runtime;
-using _JavaObject = Java.Lang.Object;
 
 namespace Com.Telerik.Testing.Api {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telerik.testing.api']/class[@name='UnsupportedControlException']"
