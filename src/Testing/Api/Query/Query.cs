@@ -63,7 +63,7 @@ namespace Com.Telerik.Testing.Api.Query
         {
             // A non-zero handle means the Java side is already constructing this object and has
             // bound it. Creating a second Java instance here would orphan the first.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // The managed list becomes a local Java list reference just for this call. It is
@@ -78,7 +78,7 @@ namespace Com.Telerik.Testing.Api.Query
                 // GetType() rather than typeof(Query), so a managed subclass instantiates its own
                 // Java class. The handle is set before FinishCreateInstance, so Java code run by
                 // the constructor can already reach this managed peer.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;Ljava/util/List;)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;Ljava/util/List;)V", GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/telerik/testing/DependencyProvider;Ljava/util/List;)V", this, __args);
             } finally {
@@ -201,7 +201,7 @@ namespace Com.Telerik.Testing.Api.Query
         public unsafe Query (Com.Telerik.Testing.IDependencyProvider p0)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             try {
@@ -209,7 +209,7 @@ namespace Com.Telerik.Testing.Api.Query
                 __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // Same creation order as the two-argument constructor, with a single argument:
                 // start, bind the handle, then finish.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", this, __args);
             } finally {

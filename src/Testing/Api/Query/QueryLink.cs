@@ -57,7 +57,7 @@ namespace Com.Telerik.Testing.Api.Query
         {
             // A non-zero handle means Java is already constructing and binding this object, so no
             // second Java instance may be created.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             try {
@@ -66,7 +66,7 @@ namespace Com.Telerik.Testing.Api.Query
                 // GetType() lets a managed subclass create its own Java class. SetHandle must come
                 // before FinishCreateInstance so the constructor's Java code can already reach
                 // this peer.
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", this, __args);
             } finally {
