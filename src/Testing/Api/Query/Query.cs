@@ -73,7 +73,7 @@ namespace Com.Telerik.Testing.Api.Query
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 // A null provider is passed to Java as null.
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 __args [1] = new JniArgumentValue (native_p1);
                 // GetType() rather than typeof(Query), so a managed subclass instantiates its own
                 // Java class. The handle is set before FinishCreateInstance, so Java code run by
@@ -158,7 +158,7 @@ namespace Com.Telerik.Testing.Api.Query
                 // The array length must equal the parameter count in the signature; here it is 1
                 // for one QueryClause.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -206,7 +206,7 @@ namespace Com.Telerik.Testing.Api.Query
 
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // Same creation order as the two-argument constructor, with a single argument:
                 // start, bind the handle, then finish.
                 var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telerik/testing/DependencyProvider;)V", GetType (), __args);

@@ -62,7 +62,7 @@ namespace Com.Telerik.Testing.Api.Query
 
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 // GetType() lets a managed subclass create its own Java class. SetHandle must come
                 // before FinishCreateInstance so the constructor's Java code can already reach
                 // this peer.
@@ -177,7 +177,7 @@ namespace Com.Telerik.Testing.Api.Query
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null clause reaches Java as null.
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 GC.KeepAlive (p0);

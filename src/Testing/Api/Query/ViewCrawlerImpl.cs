@@ -123,7 +123,7 @@ namespace Com.Telerik.Testing.Api.Query
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null root is passed to Java as null.
-                __args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("createWithRoot.(Landroid/view/View;)Lcom/telerik/testing/api/query/ViewCrawler;", __args);
                 // The result is wrapped as the IViewCrawler interface, so the caller gets the
                 // interface rather than ViewCrawlerImpl.
