@@ -145,8 +145,7 @@ namespace Com.Telerik.Testing.Api.Query
         {
             global::Com.Telerik.Testing.Api.Query.Query __this = global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.Query> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Telerik.Testing.Api.Query.Clauses.IQueryClause p0 = global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.Clauses.IQueryClause> (native_p0, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AppendQueryLinkWithClause (p0));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.AppendQueryLinkWithClause (p0));
         }
 #pragma warning restore 0169
 

@@ -125,8 +125,7 @@ namespace Com.Telerik.Testing.Api.Query.Clauses
         {
             global::Com.Telerik.Testing.Api.Query.Clauses.PropertyClause __this = global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.Clauses.PropertyClause> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Telerik.Testing.Api.Query.IViewCrawler p0 = global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.IViewCrawler> (native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.MatchesView (p0);
-            return __ret;
+            return __this.MatchesView (p0);
         }
 #pragma warning restore 0169
 
@@ -157,8 +156,7 @@ namespace Com.Telerik.Testing.Api.Query.Clauses
         {
             global::Com.Telerik.Testing.Api.Query.Clauses.PropertyClause __this = global::Java.Lang.Object.GetObject<global::Com.Telerik.Testing.Api.Query.Clauses.PropertyClause> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.PropertyMatchesValue (p0);
-            return __ret;
+            return __this.PropertyMatchesValue (p0);
         }
 #pragma warning restore 0169
 
