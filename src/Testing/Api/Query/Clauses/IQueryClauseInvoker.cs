@@ -121,7 +121,7 @@ namespace Com.Telerik.Testing.Api.Query.Clauses
 		{
 			var self = Java.Lang.Object.GetObject<IQueryClause> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var coder = Java.Lang.Object.GetObject<Com.Telerik.Testing.Serialization.JSONCoder> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((Com.Telerik.Testing.Serialization.IJSONCoding) self).EncodeWithJsonCoder (coder);
+			self.EncodeWithJsonCoder (coder);
 		}
 
 		public unsafe void EncodeWithJsonCoder (Com.Telerik.Testing.Serialization.JSONCoder p0)
@@ -144,7 +144,7 @@ namespace Com.Telerik.Testing.Api.Query.Clauses
 		{
 			var self = Java.Lang.Object.GetObject<IQueryClause> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var coder = Java.Lang.Object.GetObject<Com.Telerik.Testing.Serialization.JSONCoder> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((Com.Telerik.Testing.Serialization.IJSONCoding) self).InitWithJsonCoder (coder);
+			self.InitWithJsonCoder (coder);
 		}
 
 		public unsafe void InitWithJsonCoder (Com.Telerik.Testing.Serialization.JSONCoder p0)
