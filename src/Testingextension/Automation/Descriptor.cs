@@ -138,7 +138,7 @@ namespace Com.Telerik.Testingextension.Automation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// Invoked as a virtual call, so a Java subclass override runs; a managed override
 				// instead reaches Java through the registered handler.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("encodeWithJsonCoder.(Lcom/telerik/testing/serialization/JSONCoder;)V", this, __args);
@@ -169,7 +169,7 @@ namespace Com.Telerik.Testingextension.Automation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// Both arguments are converted independently; either may be null and is passed to
 				// Java as a null reference.
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -198,7 +198,7 @@ namespace Com.Telerik.Testingextension.Automation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("initWithJsonCoder.(Lcom/telerik/testing/serialization/JSONCoder;)V", this, __args);
 			} finally {
 			}
@@ -250,7 +250,7 @@ namespace Com.Telerik.Testingextension.Automation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("postExecuteCommand.(Lcom/telerik/testing/teststudioframework/common/AutomationMessage;)V", this, __args);
 			} finally {
 			}

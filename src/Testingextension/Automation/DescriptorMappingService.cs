@@ -85,7 +85,7 @@ namespace Com.Telerik.Testingextension.Automation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("add.(Ljava/lang/Class;)V", this, __args);
 			} finally {
 				// Keeps the class object alive until the Java call finishes using its handle.
