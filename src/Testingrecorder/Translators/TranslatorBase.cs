@@ -47,7 +47,7 @@ namespace Com.Telerik.Testingrecorder.Translators {
 			set {
 				// A fresh local reference is made only for the duration of the set and is always
 				// released in the finally block, even when SetValue throws.
-				IntPtr nativeValue = JNIEnv.ToLocalJniHandle ((IJavaObject) value);
+				IntPtr nativeValue = JNIEnv.ToLocalJniHandle (value);
 				try {
 					// Invalid marks the reference as borrowed, so the runtime does not try to free
 					// it itself.
