@@ -21,7 +21,7 @@ namespace Com.Telerik.Testing.Api
         {
             // Completes the Java-side constructor after the base call has bound this managed
             // object to the new handle.
-            global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
             this.sender = sender;
         }
         public void OnActivityChange (global::Com.Telerik.Testing.Api.IActivityWatcher p0, global::Android.App.Activity p1)

@@ -312,7 +312,7 @@ namespace Com.Telerik.Testingextension.Automation
 			{
 				// The object's own runtime class is used rather than the interface, so method IDs
 				// resolve against the concrete Java implementation.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				// A global reference is kept because a local reference would become invalid once
 				// the current JNI frame returns.
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -346,7 +346,7 @@ namespace Com.Telerik.Testingextension.Automation
 				// JValue is used here with the older JNIEnv call API, unlike the JniArgumentValue
 				// calls elsewhere in this class.
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reportResult_Lcom_telerik_testingextension_Result_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_reportResult_Lcom_telerik_testingextension_Result_, __args);
 			}
 
 		}
